@@ -1,0 +1,23 @@
+namespace CADViewLib
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// InterfaceType 1 is IUnknown-only, so this interface can be called through the vtable only,
+    /// never through IDispatch.
+    /// </summary>
+    [ComImport]
+    [Guid("140A5E93-B304-41D0-9D22-556D445FB49B")]
+    [TypeLibType(0x110), InterfaceType((short) 1)]
+    public interface IAutoObjAccess
+    {
+        /// <summary>
+        /// The raw pointer carries no managed lifetime; the caller must treat it under COM
+        /// reference counting rules.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        IntPtr GetAutoObj();
+    }
+}
