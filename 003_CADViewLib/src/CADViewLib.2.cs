@@ -213,6 +213,25 @@ namespace CADViewLib
 		[SpecialName]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern Layout get_Layouts([In] int Index);
+	    [DispId(921)]
+	    public virtual extern Converter Converter { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+	    [DispId(922)]
+	    public virtual extern double Width { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+	    [DispId(923)]
+	    public virtual extern double Height { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+	    [DispId(924)]
+	    public virtual extern TxCADClassID CADClassID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+	    [DispId(925)]
+	    public virtual extern TxDXFDrawMode DrawMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+	    [DispId(926)]
+	    public virtual extern int NullWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+	    [DispId(927)]
+	    public virtual extern Rect3D Extents { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+	    public virtual extern event ICADImageEvents_ChangedEventHandler Changed;
+	    public virtual extern event ICADImageEvents_OnConnectEventHandler OnConnect;
+	    public virtual extern event ICADImageEvents_OnDisconnectEventHandler OnDisconnect;
+	    public virtual extern event ICADImageEvents_OnLayoutChangeEventHandler OnLayoutChange;
+	    public virtual extern event ICADImageEvents_ProgressEventHandler Progress;
 	}
 	
 	/// <summary>
@@ -312,6 +331,22 @@ namespace CADViewLib
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[SpecialName]
 		public virtual extern object get_PolyFaceVertexIndexes([In] int Index);
+	    [DispId(901)]
+	    public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+	    [DispId(902)]
+	    public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+	    [DispId(903)]
+	    public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+	    [DispId(911)]
+	    public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+	    [DispId(912)]
+	    [MethodImpl(MethodImplOptions.InternalCall)]
+	    [SpecialName]
+	    [return: MarshalAs(UnmanagedType.Interface)]
+	    public virtual extern Entity get_Entities([In] int Index);
+	    public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+	    public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+	    public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
 	}
 	
 	/// <summary>
@@ -377,5 +412,9 @@ namespace CADViewLib
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(214)]
 		public virtual extern void Loads([In][MarshalAs(UnmanagedType.Interface)] Entity E);
+	    [DispId(951)]
+	    [MethodImpl(MethodImplOptions.InternalCall)]
+	    [SpecialName]
+	    public virtual extern int get_Counts([In] TxConvSection Index);
 	}
 }

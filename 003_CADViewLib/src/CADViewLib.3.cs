@@ -95,6 +95,15 @@ public class TextClass : IText, Text, IEntityEvents_Event
     [DispId(301)]
     public virtual extern void GetSHXMatrix(
         [In, Out, MarshalAs(UnmanagedType.Struct)]ref object Matrix);
+    [DispId(901)]
+    public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [DispId(902)]
+    public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    [DispId(903)]
+    public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+    public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+    public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
 }
 
 [Guid("5C99E521-75EC-41D9-B6EB-0E8B36FCB7D6")]
@@ -127,7 +136,7 @@ public enum TxAxes
 }
 
 /// <summary>
-/// The value 0 is not defined here; conversions from an int outside 1 to 5 still compile but name
+/// The value 0 is not defined here; conversions from an int outside 1 to 6 still compile but name
 /// no format.
 /// </summary>
 [Guid("F54470DF-E654-4F04-8721-4A631387BF93")]
@@ -143,6 +152,7 @@ public enum TxCADClassID
     ccidHPGL = 0x0003, 
     ccidSVG = 0x0004, 
     ccidCGM = 0x0005, 
+    ccidWMF = 0x0006, 
 }
 
 [Guid("203F6E2E-B1EA-4FE7-9435-B891B8A60D35")]
@@ -154,6 +164,7 @@ public enum TxCADEditorEventID
     ceeDelete = 3, 
     ceeSelect = 4, 
     ceeChange = 5, 
+    ceeCollect = 6, 
 }
 
 [Guid("23458B68-AF47-4C06-B0B9-57E663F42317")]
@@ -344,6 +355,15 @@ public class VertexClass : IVertex, Vertex, IEntityEvents_Event
     [DispId(225)]
     public virtual extern void Iterate(
         [In, MarshalAs(UnmanagedType.Interface)] Converter AConverter);
+    [DispId(901)]
+    public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [DispId(902)]
+    public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    [DispId(903)]
+    public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+    public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+    public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
 }
 
 /// <summary>
@@ -373,6 +393,11 @@ public class sgToolBarClass : IsgToolBar, sgToolBar, IsgToolBarEvents_Event
     [DispId(214)]
     public virtual extern int Remove(
         [In, MarshalAs(UnmanagedType.Struct)] object Item);
+    [DispId(981)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern sgToolButton get_Items([In, MarshalAs(UnmanagedType.Struct)] object Index);
 }
 
 [Guid("13E221D3-10F9-4FED-AEF6-DC6DD20F22BB")]
@@ -391,6 +416,13 @@ public class sgToolBarsClass : IsgToolBars, sgToolBars, IsgToolBarsEvents_Event
     [DispId(205)]
     public virtual extern int Remove(
         [In, MarshalAs(UnmanagedType.Struct)] object Item);
+    [DispId(971)]
+    public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    [DispId(972)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern sgToolBar get_Items([In, MarshalAs(UnmanagedType.Struct)] object Index);
 }
 
 [Guid("B7D7D15A-3731-4431-85CD-7B7CDACA6425")]

@@ -30,6 +30,8 @@ namespace CADViewLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xcc)]
         public virtual extern int Remove([In][MarshalAs(UnmanagedType.Struct)] object Item);
+        public virtual extern event IActionsEvents_ExecuteEventHandler Execute;
+        public virtual extern event IActionsEvents_UpdateEventHandler Update;
     }
 
     [Guid("09EE256C-303E-4B6E-9FFF-3D26E4E94A96")]
@@ -121,6 +123,22 @@ namespace CADViewLib {
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object get_PolyFaceVertexIndexes([In] int Index);
+        [DispId(901)]
+        public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(902)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(903)]
+        public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(911)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(912)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Entity get_Entities([In] int Index);
+        public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+        public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
     }
 
     [Guid("43F5BAF6-0764-4B61-B0D1-B512804A631F")]
@@ -179,6 +197,15 @@ namespace CADViewLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x12d)]
         public virtual extern void GetSHXMatrix([MarshalAs(UnmanagedType.Struct)][In][Out] ref object Matrix);
+        [DispId(901)]
+        public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(902)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(903)]
+        public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+        public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
     }
 
     [Guid("9A6A346C-80BD-4064-AC14-55FCF8A1E254")]
@@ -229,6 +256,15 @@ namespace CADViewLib {
         [DispId(0x12d)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetSHXMatrix([MarshalAs(UnmanagedType.Struct)][In][Out] ref object Matrix);
+        [DispId(901)]
+        public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(902)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(903)]
+        public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+        public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
     }
 
     /// <summary>
@@ -274,6 +310,22 @@ namespace CADViewLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xe1)]
         public virtual extern void Iterate([MarshalAs(UnmanagedType.Interface)][In] Converter AConverter);
+        [DispId(901)]
+        public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(902)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(903)]
+        public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(911)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(912)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Entity get_Entities([In] int Index);
+        public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+        public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
     }
 
     /// <summary>
@@ -333,5 +385,12 @@ namespace CADViewLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xd6)]
         public virtual extern void Invalidate([In][MarshalAs(UnmanagedType.Struct)] object AList);
+        [DispId(961)]
+        public virtual extern Group Selected { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(962)]
+        public virtual extern bool PastingPossible { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(963)]
+        public virtual extern bool ShowMarkers { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        public virtual extern event ICADEditorEvents_EditorEventEventHandler EditorEvent;
     }
 }

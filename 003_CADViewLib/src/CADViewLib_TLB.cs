@@ -115,6 +115,20 @@ namespace CADViewLib
     CADImage get_Items([In] int Index);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(274), SpecialName] [return: MarshalAs(UnmanagedType.Interface)]
     Layout get_Layouts([In] int Index);
+      [DispId(921)]
+      Converter Converter { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+      [DispId(922)]
+      double Width { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+      [DispId(923)]
+      double Height { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+      [DispId(924)]
+      TxCADClassID CADClassID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+      [DispId(925)]
+      TxDXFDrawMode DrawMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+      [DispId(926)]
+      int NullWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+      [DispId(927)]
+      Rect3D Extents { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
   }
 
   [Guid("397F7518-3200-461B-8850-0EE85E2BDCBF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]

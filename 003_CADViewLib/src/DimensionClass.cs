@@ -96,5 +96,11 @@ namespace CADViewLib
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(302)]
         public extern virtual Attrib get_Attribs([In] int Index);
+        [DispId(901)]
+        public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(902)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(903)]
+        public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -90,5 +90,21 @@ namespace CADViewLib
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Struct)]
         public extern virtual object get_PolyFaceVertexIndexes([In] int Index);
+        [DispId(901)]
+        public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(902)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(903)]
+        public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(911)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(912)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Entity get_Entities([In] int Index);
+        public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+        public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
     }
 }

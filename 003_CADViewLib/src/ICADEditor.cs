@@ -37,5 +37,11 @@ namespace CADViewLib
         void Highlight([MarshalAs(UnmanagedType.Struct), In] object AList);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd6)]
         void Invalidate([MarshalAs(UnmanagedType.Struct), In] object AList);
+        [DispId(961)]
+        Group Selected { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(962)]
+        bool PastingPossible { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(963)]
+        bool ShowMarkers { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 }

@@ -142,5 +142,19 @@ namespace CADViewLib
         void StopLoading();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10d)]
         void RefreshCurrentLayout();
+        [DispId(921)]
+        Converter Converter { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(922)]
+        double Width { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(923)]
+        double Height { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(924)]
+        TxCADClassID CADClassID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(925)]
+        TxDXFDrawMode DrawMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(926)]
+        int NullWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(927)]
+        Rect3D Extents { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -39,5 +39,11 @@ namespace CADViewLib
         void AssignEntity([In, MarshalAs(UnmanagedType.Interface)] Entity Source);
         [DispId(0xe1), MethodImpl(MethodImplOptions.InternalCall)]
         void Iterate([In, MarshalAs(UnmanagedType.Interface)] Converter AConverter);
+        [DispId(901)]
+        long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(902)]
+        uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(903)]
+        Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

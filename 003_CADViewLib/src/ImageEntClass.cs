@@ -46,5 +46,11 @@ namespace CADViewLib
     [DispId(501)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FindPicture([In, MarshalAs(UnmanagedType.Interface)] Converter AConverter);
+      [DispId(901)]
+      public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+      [DispId(902)]
+      public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+      [DispId(903)]
+      public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
   }
 }

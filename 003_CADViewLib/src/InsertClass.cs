@@ -73,5 +73,14 @@ namespace CADViewLib
     [DispId(302), MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern Attrib get_Attribs([In] int Index);
+      [DispId(901)]
+      public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+      [DispId(902)]
+      public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+      [DispId(903)]
+      public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+      public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+      public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+      public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
   }
 }

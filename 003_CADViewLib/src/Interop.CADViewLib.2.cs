@@ -280,6 +280,49 @@ namespace CADViewLib {
         [DispId(326)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern CADEditor GetCADEditor();
+        [DispId(931)]
+        public virtual extern CADImage CADImage { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(932)]
+        public virtual extern string FileName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(933)]
+        public virtual extern double ImageWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(934)]
+        public virtual extern double ImageHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(935)]
+        public virtual extern double mmWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(936)]
+        public virtual extern double mmHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(937)]
+        public virtual extern bool Millimetres { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(938)]
+        public virtual extern bool IsWithoutBorder { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(939)]
+        public virtual extern bool ImageHeaderVisible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(940)]
+        public virtual extern sgToolBars ToolBars { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern event ICADViewXEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event ICADViewXEvents_OnClickEventHandler OnClick;
+        public virtual extern event ICADViewXEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event ICADViewXEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event ICADViewXEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event ICADViewXEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event ICADViewXEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event ICADViewXEvents_OnPaintEventHandler OnPaint;
+        public virtual extern event ICADViewXEvents_OnMouseWheelDownEventHandler OnMouseWheelDown;
+        public virtual extern event ICADViewXEvents_OnMouseWheelUpEventHandler OnMouseWheelUp;
+        public virtual extern event ICADViewXEvents_OnActionExecuteEventHandler OnActionExecute;
+        public virtual extern event ICADViewXEvents_OnProgressEventHandler OnProgress;
+        public virtual extern event ICADViewXEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event ICADViewXEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event ICADViewXEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event ICADViewXEvents_OnBeforeLoadEventHandler OnBeforeLoad;
+        public virtual extern event ICADViewXEvents_OnAfterLoadEventHandler OnAfterLoad;
+        public virtual extern event ICADViewXEvents_OnScalingEventHandler OnScaling;
+        public virtual extern event ICADViewXEvents_OnLayoutChangeEventHandler OnLayoutChange;
+        public virtual extern event ICADViewXEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event ICADViewXEvents_OnIterateEventHandler OnIterate;
+        public virtual extern event ICADViewXEvents_OnUpdateEventHandler OnUpdate;
+        public virtual extern event ICADViewXEvents_OnErrorEventHandler OnError;
     }
 
     // CADViewXImages

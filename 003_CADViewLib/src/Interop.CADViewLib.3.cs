@@ -146,5 +146,24 @@ namespace CADViewLib
         public virtual extern void SetExtentsParameters([In, MarshalAs(UnmanagedType.Interface)] Rect3D ARect, [In] bool AIs3DExtents);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10c)]
         public virtual extern void StopLoading();
+        [DispId(921)]
+        public virtual extern Converter Converter { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(922)]
+        public virtual extern double Width { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(923)]
+        public virtual extern double Height { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(924)]
+        public virtual extern TxCADClassID CADClassID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(925)]
+        public virtual extern TxDXFDrawMode DrawMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(926)]
+        public virtual extern int NullWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(927)]
+        public virtual extern Rect3D Extents { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern event ICADImageEvents_ChangedEventHandler Changed;
+        public virtual extern event ICADImageEvents_OnConnectEventHandler OnConnect;
+        public virtual extern event ICADImageEvents_OnDisconnectEventHandler OnDisconnect;
+        public virtual extern event ICADImageEvents_OnLayoutChangeEventHandler OnLayoutChange;
+        public virtual extern event ICADImageEvents_ProgressEventHandler Progress;
     }
 }

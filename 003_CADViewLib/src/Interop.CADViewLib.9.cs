@@ -35,6 +35,13 @@ namespace CADViewLib
         /// </summary>
         [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int Remove([In, MarshalAs(UnmanagedType.Struct)] object Item);
+        [DispId(971)]
+        bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(972)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        sgToolBar get_Items([In, MarshalAs(UnmanagedType.Struct)] object Index);
     }
 
     /// <summary>
@@ -74,6 +81,15 @@ namespace CADViewLib
         public virtual extern void AssignEntity([In, MarshalAs(UnmanagedType.Interface)] Entity Source);
         [DispId(0xe1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Iterate([In, MarshalAs(UnmanagedType.Interface)] Converter AConverter);
+        [DispId(901)]
+        public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(902)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(903)]
+        public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+        public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
     }
 
     /// <summary>
@@ -103,6 +119,15 @@ namespace CADViewLib
         public virtual extern void AssignEntity([In, MarshalAs(UnmanagedType.Interface)] Entity Source);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xe1)]
         public virtual extern void Iterate([In, MarshalAs(UnmanagedType.Interface)] Converter AConverter);
+        [DispId(901)]
+        public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(902)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(903)]
+        public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+        public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
     }
 
     /// <summary>
@@ -168,5 +193,21 @@ namespace CADViewLib
         /// </summary>
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(420)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_PolyFaceVertexIndexes([In] int Index);
+        [DispId(901)]
+        public virtual extern long CADHandle { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(902)]
+        public virtual extern uint Color { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(903)]
+        public virtual extern Rect3D Box { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(911)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(912)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Entity get_Entities([In] int Index);
+        public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+        public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
     }
 }

@@ -248,21 +248,11 @@ namespace CADViewLib
         /// The stdole.Picture members from here on have no DispId. They bind by position in the
         /// vtable, so their order must not change.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_Handle();
+        extern int stdole.Picture.Handle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern int get_hPal();
+        extern int stdole.Picture.hPal { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern void set_hPal(int p0);
-
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public virtual extern short get_Type();
+        extern short stdole.Picture.Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 
         /// <summary>
         /// Width and Height are in HIMETRIC units of 0.01 mm. For example, 1000 means 10 mm. They
@@ -291,6 +281,25 @@ namespace CADViewLib
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Render(int hdc, int x, int y, int cx, int cy, [System.Runtime.InteropServices.ComAliasName("stdole.OLE_XPOS_HIMETRIC")] int xSrc, [System.Runtime.InteropServices.ComAliasName("stdole.OLE_YPOS_HIMETRIC")] int ySrc, [System.Runtime.InteropServices.ComAliasName("stdole.OLE_XSIZE_HIMETRIC")] int cxSrc, [System.Runtime.InteropServices.ComAliasName("stdole.OLE_YSIZE_HIMETRIC")] int cySrc, System.IntPtr prcWBounds);
 
+        [System.Runtime.InteropServices.DispId(921)]
+        public virtual extern Converter Converter { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispId(922)]
+        public virtual extern double Width { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(923)]
+        public virtual extern double Height { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(924)]
+        public virtual extern TxCADClassID CADClassID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(925)]
+        public virtual extern TxDXFDrawMode DrawMode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(926)]
+        public virtual extern int NullWidth { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(927)]
+        public virtual extern Rect3D Extents { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        public virtual extern event ICADImageEvents_ChangedEventHandler Changed;
+        public virtual extern event ICADImageEvents_OnConnectEventHandler OnConnect;
+        public virtual extern event ICADImageEvents_OnDisconnectEventHandler OnDisconnect;
+        public virtual extern event ICADImageEvents_OnLayoutChangeEventHandler OnLayoutChange;
+        public virtual extern event ICADImageEvents_ProgressEventHandler Progress;
     }
 
     // Generated from: {775F9F48-ED45-4B9F-8D4F-29FF487978FE}
@@ -355,6 +364,15 @@ namespace CADViewLib
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Iterate([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Converter AConverter);
 
+        [System.Runtime.InteropServices.DispId(901)]
+        public virtual extern long CADHandle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(902)]
+        public virtual extern uint Color { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(903)]
+        public virtual extern Rect3D Box { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+        public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
+        public virtual extern event IEntityEvents_OnIterateEventHandler OnIterate;
     }
 
     // Generated from: {30D137EC-D3E4-4A2D-BB28-C7D0866A01D2}
@@ -373,5 +391,7 @@ namespace CADViewLib
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Update();
 
+        public virtual extern event ICADViewXActionEvents_ExecuteEventHandler OnExecute;
+        public virtual extern event ICADViewXActionEvents_UpdateEventHandler OnUpdate;
     }
 }

@@ -50,5 +50,12 @@ namespace CADViewLib
 		/// </summary>
 		[DispId(225)]
 		void Iterate([In] [MarshalAs(UnmanagedType.Interface)] Converter AConverter);
+	    [System.Runtime.InteropServices.DispId(911)]
+	    int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+	    [System.Runtime.InteropServices.DispId(912)]
+	    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+	    [System.Runtime.CompilerServices.SpecialName]
+	    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+	    Entity get_Entities([System.Runtime.InteropServices.In] int Index);
 	}
 }

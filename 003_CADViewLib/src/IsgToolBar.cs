@@ -20,5 +20,10 @@ namespace CADViewLib
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall), DispId(214)]
     int Remove([In, MarshalAs(UnmanagedType.Struct)] object Item);
+      [DispId(981)]
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [SpecialName]
+      [return: MarshalAs(UnmanagedType.Interface)]
+      sgToolButton get_Items([In, MarshalAs(UnmanagedType.Struct)] object Index);
   }
 }
