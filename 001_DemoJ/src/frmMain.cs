@@ -405,7 +405,7 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 		/// Windows Forms and ActiveX controls need a single-threaded apartment.
 		/// </summary>
 		[STAThread]
-		public static void main(String[] args)
+		public static void Main(String[] args)
 		{
 			Application.Run(new frmMain());
 		}
