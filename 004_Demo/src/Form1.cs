@@ -331,6 +331,12 @@ namespace Demo
 		}
 
 
+		private void Form1_Load(object sender, System.EventArgs e)
+		{
+			Editor = axCADViewX1.GetCADEditor();
+			Editor.EditorEvent += new CADViewLib.ICADEditorEvents_EditorEventEventHandler(Editor_EditorEvent);
+		}
+
 		private void Editor_EditorEvent(CADViewLib.TxCADEditorEventID ID, CADViewLib.CADImage AImage, CADViewLib.Entity AEntities)
 		{
 			lvSelected.BeginUpdate();
@@ -377,7 +383,7 @@ namespace Demo
 						axCADViewX1.ShowRect(rect);
 					}
 					break;
-				case CADViewLib.TxCADEditorEventID.ceeDelEntity:
+				case CADViewLib.TxCADEditorEventID.ceeDelete:
 				case CADViewLib.TxCADEditorEventID.ceeCollect:
 					// Deleting or collecting changes the body section, so both lists are rebuilt;
 					// this also empties the selected list filled above.
@@ -401,8 +407,8 @@ namespace Demo
 					Converter Converter;
 					DXFImage dxfimage = (DXFImage)axCADViewX1.CADImage;
 					Converter = dxfimage.Converter;
-					Group AsGroup = Converter.get_Sections(TxConvSection.csBody);
-					count = Converter.get_Counts(TxConvSection.csBody);
+					Group AsGroup = Converter.get_Sections(TxConvSection.csEntities);
+					count = Converter.get_Counts(TxConvSection.csEntities);
 					for (i=0; i<count; i++)
 					{
 						Entity entity = (Entity)AsGroup.get_Entities(i);
