@@ -978,12 +978,12 @@ namespace Project1
 		public void mmiRotClock_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			// Rotation is about the Z axis, in degrees. +90 and -90 undo each other.
-			CADViewX1.CADImage.Rotate(CADViewLib.TxAxes.ax_Z, 90.0);
+			CADViewX1.CADImage.Rotate(CADViewLib.TxAxes.axisZ, 90.0);
 		}
 
 		public void mmiRotCounterClock_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			CADViewX1.CADImage.Rotate(CADViewLib.TxAxes.ax_Z, -90.0);
+			CADViewX1.CADImage.Rotate(CADViewLib.TxAxes.axisZ, -90.0);
 		}
 
 		public void mmiSaveAs_Click(System.Object eventSender, System.EventArgs eventArgs)
@@ -1078,7 +1078,7 @@ namespace Project1
 	// every other class ID falls back to the generic CADImageClass created above.
 	switch (CADViewX1.CADImage.CADClassID)
 	{
-		case CADViewLib.TxCADClassID.cid_DXFImage:
+		case CADViewLib.TxCADClassID.ccidDXF:
 			CADImg = (CADViewLib.CADImage)(object)new CADViewLib.DXFImageClass();
 			break;
 	}
@@ -1097,7 +1097,7 @@ namespace Project1
 			// an invalid extent.
 			if (H != -1)
 			{
-				CADImg.DrawMode = CADViewLib.TxDXFDrawMode.dm_Black;
+				CADImg.DrawMode = CADViewLib.TxDXFDrawMode.dmBlack;
 				// The target rectangle is given in pixels, so the page unit must be Pixel for
 				// MarginBounds to match the device context used by DrawRect.
 				ev.Graphics.PageUnit = GraphicsUnit.Pixel;
@@ -1128,7 +1128,7 @@ namespace Project1
 				hdc = ev.Graphics.GetHdc();
 				try
 				{
-					CADImg.DrawRect(hdc.ToInt32(), ExtRect, r);
+					CADImg.DrawRect(unchecked((int)hdc.ToInt64()), ExtRect, r);
 				}
 				finally
 				{
@@ -1192,14 +1192,14 @@ namespace Project1
 			// Fit-to-window is looked up by position (toolbar 1, item 4), unlike the other
 			// buttons, which are looked up by name. If the control's toolbar layout changes, this
 			// picks a different button.
-			tbtnFitToWindow = CADViewX1.ToolBars.Items[1].Items[4];
+			tbtnFitToWindow = CADViewX1.ToolBars.get_Items(1).get_Items(4);
 			// These lookups need the control's toolbars to be ready, so they happen in Load rather
 			// than in the constructor. The menu handlers that click these buttons depend on them
 			// being set.
-			tbtnOpenFile = CADViewX1.ToolBars.Items["Standard"].Items["Open..."];
-			tbtnPrintPreview = CADViewX1.ToolBars.Items["Standard"].Items["Print Preview..."];
-			tbtnSaveAs = CADViewX1.ToolBars.Items["Standard"].Items["Save..."];
-			tbtnOptions = CADViewX1.ToolBars.Items["Instruments"].Items["Options"];
+			tbtnOpenFile = CADViewX1.ToolBars.get_Items("Standard").get_Items("Open...");
+			tbtnPrintPreview = CADViewX1.ToolBars.get_Items("Standard").get_Items("Print Preview...");
+			tbtnSaveAs = CADViewX1.ToolBars.get_Items("Standard").get_Items("Save...");
+			tbtnOptions = CADViewX1.ToolBars.get_Items("Instruments").get_Items("Options");
 		}
 		
 		private void CADViewX1_OnAfterLoad(System.Object sender, System.EventArgs e)
@@ -1218,7 +1218,7 @@ namespace Project1
 						// WMF images report their size through mmWidth/mmHeight, while other
 						// vector images use AbsWidth/AbsHeight. Raster images use the pixel-based
 						// ImageWidth/ImageHeight.
-						if (CADImg.CADClassID == CADViewLib.TxCADClassID.cid_WMFImage)
+						if (CADImg.CADClassID == CADViewLib.TxCADClassID.ccidWMF)
 							sbpSize.Text = System.Convert.ToString(CADViewX1.mmWidth) + " X " + System.Convert.ToString(CADViewX1.mmHeight);
 						else
 						{

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using CADViewLib;
 
 namespace ViewerControl
@@ -344,11 +345,40 @@ namespace ViewerControl
             }
         }
 
-        /// <summary>Draws SourceRect of the drawing into DestRect of the device context DC.</summary>
+        [DllImport("gdiplus")]
+        static extern int GdipReleaseDC(IntPtr graphics, IntPtr hdc);
+
+        [DllImport("gdiplus")]
+        static extern int GdipGetDC(IntPtr graphics, out IntPtr hdc);
+
+        /// <summary>
+        /// Draws SourceRect of the drawing into DestRect of the device context DC. Under Mono a device
+        /// context is the caller's GDI+ graphics itself, held busy while the caller has it: it is
+        /// freed for the drawing and taken again after. A DC passed as 32 bits from a 64-bit process
+        /// has lost the high half of its address; the device contexts of one thread come from one
+        /// heap, so that half is taken from one made here.
+        /// </summary>
         public void DrawRect(int DC, Rect3D SourceRect, Rect2D DestRect)
         {
-            using (Graphics g = Graphics.FromHdc(new IntPtr(DC)))
+            long own;
+            using (Bitmap b = new Bitmap(1, 1))
+            using (Graphics probe = Graphics.FromImage(b))
+            {
+                own = probe.GetHdc().ToInt64();
+                probe.ReleaseHdc();
+            }
+            IntPtr hdc = new IntPtr(IntPtr.Size == 8 ? (own & ~0xFFFFFFFFL) | (DC & 0xFFFFFFFFL) : DC);
+            GdipReleaseDC(hdc, hdc);
+            Graphics g = Graphics.FromHdc(hdc);
+            GC.SuppressFinalize(g);
+            try
+            {
                 Draw(g, Fit(SourceRect, new RectangleF(DestRect.Left, DestRect.Top, DestRect.Right - DestRect.Left, DestRect.Bottom - DestRect.Top)), e => false);
+            }
+            finally
+            {
+                GdipGetDC(hdc, out hdc);
+            }
         }
 
         /// <summary>Maps drawing points so that source fills dest, keeping the aspect ratio, y upwards.</summary>
