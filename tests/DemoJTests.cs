@@ -10,44 +10,11 @@ using Xunit;
 namespace Tests
 {
     /// <summary>DemoJ's window as the program builds it, with the viewer control found by its ProgId.</summary>
-    class DemoJWindow
+    class DemoJWindow : Window<DemoJ.frmMain>
     {
-        public readonly DemoJ.frmMain Form = new DemoJ.frmMain();
-
-        public DemoJWindow()
-        {
-            Form.Show();
-            Application.DoEvents();
-        }
-
-        public void Close()
-        {
-            Form.Close();
-            Form.Dispose();
-        }
-
-        public AxCADViewX Ax { get { return (AxCADViewX)Ui.Field(Form, "axCADViewX1"); } }
+        public DemoJWindow() : base(new DemoJ.frmMain()) { }
 
         public string Panel(string name) { return ((StatusBarPanel)Ui.Field(Form, name)).Text; }
-
-        public void Menu(string handler) { Ui.Call(Form, handler, Form, EventArgs.Empty); }
-
-        public void Open(string path)
-        {
-            Ui.WithDialog(() => Menu("mmiOpen_Click"), dlg => Ui.Choose(dlg, path));
-        }
-
-        /// <summary>The drawing coordinates under a pixel of the viewer.</summary>
-        public PointF At(int x, int y)
-        {
-            Point3D p = Ax.CADCoords(x, y);
-            return new PointF((float)p.X, (float)p.Y);
-        }
-
-        public Control Canvas
-        {
-            get { return Ax.Controls[0].Controls.Cast<Control>().First(c => c.GetType().Name == "DrawingArea"); }
-        }
     }
 
     public class DemoJTests

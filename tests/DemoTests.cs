@@ -9,25 +9,14 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Demo's editor window as the program builds it, a drawing opened with the control's Open... button.</summary>
-    class DemoWindow
+    class DemoWindow : Window<Demo.Form1>
     {
-        public readonly Demo.Form1 Form = new Demo.Form1();
-
-        public DemoWindow()
+        public DemoWindow() : base(new Demo.Form1())
         {
-            Form.Show();
-            Application.DoEvents();
             Ui.WithDialog(() => Ui.Find<ToolStrip>(Ax, t => t.Name == "Standard").Items["Open..."].PerformClick(),
                 dlg => Ui.Choose(dlg, Ui.Data("plan.dxf")));
         }
 
-        public void Close()
-        {
-            Form.Close();
-            Form.Dispose();
-        }
-
-        public AxCADViewX Ax { get { return (AxCADViewX)Ui.Field(Form, "axCADViewX1"); } }
         public CADEditor Editor { get { return (CADEditor)Ui.Field(Form, "Editor"); } }
         public ListView All { get { return (ListView)Ui.Field(Form, "lvAll"); } }
         public ListView Selected { get { return (ListView)Ui.Field(Form, "lvSelected"); } }
@@ -46,12 +35,6 @@ namespace Tests
             foreach (ListViewItem item in All.Items)
                 item.Selected = handles.Contains(item.SubItems[1].Text);
             Application.DoEvents();
-        }
-
-        public PointF At(int x, int y)
-        {
-            Point3D p = Ax.CADCoords(x, y);
-            return new PointF((float)p.X, (float)p.Y);
         }
     }
 

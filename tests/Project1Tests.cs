@@ -12,41 +12,14 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Project1's window as Main creates it (the My namespace's default instance).</summary>
-    class Project1Window
+    class Project1Window : Window<Project1.Form1>
     {
-        public readonly Project1.Form1 Form = Project1.My.MyProject.Forms.Form1;
-
-        public Project1Window()
-        {
-            Form.Show();
-            Application.DoEvents();
-        }
-
-        public void Close()
-        {
-            Form.Close();
-            Form.Dispose();
-        }
-
-        public AxCADViewX Ax { get { return Form.CADViewX1; } }
-
-        public void Menu(string handler) { Ui.Call(Form, handler, Form, EventArgs.Empty); }
-
-        public void Open(string path)
-        {
-            Ui.WithDialog(() => Menu("mmiOpen_Click"), dlg => Ui.Choose(dlg, path));
-        }
+        public Project1Window() : base(Project1.My.MyProject.Forms.Form1) { }
 
         public string Enabled()
         {
             MenuItem[] items = { Form.mmiSaveAs, Form.mmiClose, Form.mmiPrint, Form.mmiZoomIn, Form.mmiRotClock, Form.mmiShowLayers, Form.mmiPtintBlackWhite };
             return string.Concat(items.Select(i => i.Enabled ? "1" : "0"));
-        }
-
-        public PointF At(int x, int y)
-        {
-            Point3D p = Ax.CADCoords(x, y);
-            return new PointF((float)p.X, (float)p.Y);
         }
     }
 
@@ -145,14 +118,15 @@ namespace Tests
             });
         }
 
-        /// <summary>Prints in black and white through the print dialog; returns the page as (width, height, box of the ink).</summary>
-        static Tuple<Size, Rectangle> PrintBlackAndWhite(string drawing)
+        /// <summary>Prints in black and white through the print dialog; returns the page's size and the box of its ink.</summary>
+        static Tuple<Size, Rectangle> PrintBlackAndWhite(Action<Project1Window> before)
         {
             Tuple<Size, Rectangle> page = null;
             Ui.Run(() =>
             {
                 Project1Window w = new Project1Window();
-                w.Open(Ui.Data(drawing));
+                w.Open(Ui.Data("plan.dxf"));
+                before(w);
                 string pdf = Printing.ExpectPage(() => Ui.WithDialog(() => w.Menu("mmiPtintBlackWhite_Click"),
                     dlg => Ui.Find<Button>(dlg, b => new[] { "OK", "&OK", "Print", "&Print" }.Contains(b.Text)).PerformClick()));
                 page = Printing.Render(pdf);
@@ -162,9 +136,9 @@ namespace Tests
         }
 
         [Fact]
-        public void PrintBlackAndWhiteDrawsTheDrawingInBlackKeepingItsShape()
+        public void PrintBlackAndWhiteDrawsAWideDrawingLandscapeKeepingItsShape()
         {
-            Tuple<Size, Rectangle> page = PrintBlackAndWhite("plan.dxf");
+            Tuple<Size, Rectangle> page = PrintBlackAndWhite(w => { });
             Assert.True(page.Item1.Width > page.Item1.Height, "a wide drawing prints landscape");
             Assert.InRange(page.Item2.Width / (double)page.Item2.Height, 1.8, 2.2);
         }
@@ -172,18 +146,9 @@ namespace Tests
         [Fact]
         public void PrintBlackAndWhiteKeepsPortraitForATallDrawing()
         {
-            Ui.Run(() =>
-            {
-                Project1Window w = new Project1Window();
-                w.Open(Ui.Data("plan.dxf"));
-                w.Menu("mmiRotClock_Click");
-                string pdf = Printing.ExpectPage(() => Ui.WithDialog(() => w.Menu("mmiPtintBlackWhite_Click"),
-                    dlg => Ui.Find<Button>(dlg, b => new[] { "OK", "&OK", "Print", "&Print" }.Contains(b.Text)).PerformClick()));
-                Tuple<Size, Rectangle> page = Printing.Render(pdf);
-                Assert.True(page.Item1.Height > page.Item1.Width);
-                Assert.InRange(page.Item2.Height / (double)page.Item2.Width, 1.8, 2.2);
-                w.Close();
-            });
+            Tuple<Size, Rectangle> page = PrintBlackAndWhite(w => w.Menu("mmiRotClock_Click"));
+            Assert.True(page.Item1.Height > page.Item1.Width);
+            Assert.InRange(page.Item2.Height / (double)page.Item2.Width, 1.8, 2.2);
         }
 
         [Fact]
@@ -300,7 +265,7 @@ namespace Tests
             {
                 Project1Window w = new Project1Window();
                 w.Open(Ui.Data("plan.dxf"));
-                Control canvas = w.Ax.Controls[0].Controls.Cast<Control>().First(c => c.GetType().Name == "DrawingArea");
+                Control canvas = w.Canvas;
                 Ui.Call(canvas, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
                 Point3D p = w.Ax.CADCoords(5, 5);
                 Assert.Equal("(" + p.X + "; " + p.Y + "; 0)", w.Form.sbpCoords.Text);

@@ -1,8 +1,11 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using AxCADViewLib;
+using CADViewLib;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -96,6 +99,47 @@ namespace Tests
         public static void Call(object o, string name, params object[] args)
         {
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
+        }
+    }
+
+    /// <summary>A program's window, shown, with the viewer control it embeds.</summary>
+    abstract class Window<T> where T : Form
+    {
+        public readonly T Form;
+
+        protected Window(T form)
+        {
+            Form = form;
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        public AxCADViewX Ax { get { return Ui.Find<AxCADViewX>(Form); } }
+
+        public void Close()
+        {
+            Form.Close();
+            Form.Dispose();
+        }
+
+        public void Menu(string handler) { Ui.Call(Form, handler, Form, EventArgs.Empty); }
+
+        public void Open(string path)
+        {
+            Ui.WithDialog(() => Menu("mmiOpen_Click"), dlg => Ui.Choose(dlg, path));
+        }
+
+        /// <summary>The drawing coordinates under a pixel of the viewer.</summary>
+        public PointF At(int x, int y)
+        {
+            Point3D p = Ax.CADCoords(x, y);
+            return new PointF((float)p.X, (float)p.Y);
+        }
+
+        /// <summary>The control's own drawing area, where the mouse events start.</summary>
+        public Control Canvas
+        {
+            get { return Ax.Controls[0].Controls.Cast<Control>().First(c => c.GetType().Name == "DrawingArea"); }
         }
     }
 }
