@@ -156,6 +156,8 @@ namespace Tests
                 w.Button("buttonCopy").PerformClick();
                 w.Button("buttonPaste").PerformClick();
                 Assert.Equal(6, w.EntityCount);
+                Group pasted = w.Ax.CADImage.Converter.get_Sections(TxConvSection.csEntities);
+                Assert.NotEqual(pasted.get_Entities(4).CADHandle, pasted.get_Entities(5).CADHandle);
                 w.Button("buttonPasteBlock").PerformClick();
                 Assert.Equal(7, w.EntityCount);
                 Group body = w.Ax.CADImage.Converter.get_Sections(TxConvSection.csEntities);

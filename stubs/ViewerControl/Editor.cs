@@ -65,8 +65,10 @@ namespace ViewerControl
                 return false;
             EntityGroup pasted = new EntityGroup();
             foreach (DrawingEntity e in clipboard)
+            {
                 pasted.Items.Add(e.Clone(NextHandle()));
-            viewer.Image.Body.Items.AddRange(pasted.Items);
+                viewer.Image.Body.Items.Add(pasted.Items[pasted.Items.Count - 1]);
+            }
             Raise(TxCADEditorEventID.ceePaste, pasted);
             return true;
         }

@@ -208,7 +208,7 @@ namespace ViewerControl
         public bool IsWithoutBorder
         {
             get { return withoutBorder; }
-            set { withoutBorder = value; Fit(); Canvas.Invalidate(); }
+            set { withoutBorder = value; Fit(); }
         }
 
         public bool ImageHeaderVisible
