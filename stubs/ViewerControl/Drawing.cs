@@ -304,8 +304,8 @@ namespace ViewerControl
             }
         }
 
-        public double Width { get { return Extents.Right - Extents.Left; } }
-        public double Height { get { return Extents.Top - Extents.Bottom; } }
+        public double Width { get { Rect3D e = Extents; return e.Right - e.Left; } }
+        public double Height { get { Rect3D e = Extents; return e.Top - e.Bottom; } }
         public double AbsWidth() { return Width; }
         public double AbsHeight() { return Height; }
 

@@ -273,12 +273,8 @@ namespace ViewerControl
             previous.Push(new KeyValuePair<double, PointF>(scale, center));
             Point3D fixedPoint = TurnedCoords(X, Y);
             if (Abs)
-            {
                 Fit();
-                scale *= Coef;
-            }
-            else
-                scale *= Coef;
+            scale *= Coef;
             center = new PointF((float)(fixedPoint.X - (X - Canvas.Width / 2.0) / scale), (float)(fixedPoint.Y + (Y - Canvas.Height / 2.0) / scale));
             Canvas.Invalidate();
             RaiseScaling();
