@@ -178,11 +178,6 @@ namespace ViewerControl
                 e.Graphics.DrawRectangle(Pens.Gray, a.X, a.Y, b.X - a.X, b.Y - a.Y);
         }
 
-        void ImageChanged()
-        {
-            Canvas.Invalidate();
-        }
-
         void UpdateHeader()
         {
             Header.Text = Empty() ? "" : Path.GetFileName(FileName) + "    " + ImageWidth + " x " + ImageHeight;
@@ -232,7 +227,7 @@ namespace ViewerControl
                 if (Path.GetExtension(FileName).ToLowerInvariant() == ".dxf")
                 {
                     DrawingImage image = DrawingImage.Read(FileName, percent => Raise(k => k.OnProgress(TxProgressStage.psRunning, percent, false, null, "")));
-                    image.Changed += ImageChanged;
+                    image.Changed += Canvas.Invalidate;
                     Image = image;
                     Raster = null;
                     millimetres = image.Measurement == 1;
