@@ -378,7 +378,7 @@ namespace CADViewLib
 		/// </summary>
 		[DispId(208)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void GetLayerNames([In][MarshalAs(UnmanagedType.BStr)] ref string S, [In] bool DoClear, [In] bool IncludeUnused);
+		public virtual extern void GetLayerNames([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In] bool DoClear, [In] bool IncludeUnused);
 		
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(203)]

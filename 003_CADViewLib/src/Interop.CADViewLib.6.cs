@@ -456,7 +456,7 @@ namespace CADViewLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(208)]
         void GetLayerNames(
-                        [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, 
+                        [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, 
                         [global::System.Runtime.InteropServices.InAttribute()] bool DoClear, 
                         [global::System.Runtime.InteropServices.InAttribute()] bool IncludeUnused);
 
