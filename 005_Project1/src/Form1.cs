@@ -906,7 +906,7 @@ namespace Project1
 			// The control's height is only changed while the space left is positive, so a very
 			// small window never sets a zero or negative height. Three status bar heights plus 10
 			// pixels leave room for the menu, the status bar and the window frame.
-			if (this.Height - 3 * statusBar.Height - CADViewX1.Top > 0)
+			if (this.Height - 3 * statusBar.Height - CADViewX1.Top - 10 > 0)
 				CADViewX1.Height = this.Height - 3 * statusBar.Height - CADViewX1.Top - 10;
 			// The progress bar sits exactly on top of the status bar and covers it only while a
 			// file is loading.
@@ -1109,10 +1109,11 @@ namespace Project1
 				r.Bottom = ev.MarginBounds.Height;
 				// Keeps the drawing's aspect ratio inside the margin box by shrinking one side.
 				// For example, with margins of 800 x 1000 and a drawing 400 wide by 200 high, W >
-				// H, so Bottom = 0 + 800 * 200 / 400 = 400 and Right stays 800.
+				// H, so Bottom = 0 + 800 * 200 / 400 = 400 and Right stays 800. A drawing with neither
+				// width nor height keeps the whole margin box.
 				if (W > H)
 					r.Bottom = (int)Math.Round((double)(float)(r.Top + (r.Right - r.Left) * H / W));
-				else
+				else if (H != 0)
 				{
 					// In the taller case, Bottom stays at the margin height and Right is scaled.
 					// With margins of 800 x 1000 and a drawing 200 wide by 400 high, Right = 0 +
