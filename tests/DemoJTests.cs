@@ -120,7 +120,7 @@ namespace Tests
                 DemoJWindow w = new DemoJWindow();
                 w.Open(Ui.Data("plan.dxf"));
                 Form shown = null;
-                Ui.WithDialog(() => w.Menu("mmiPrintPreviev_Click"), dlg => { shown = dlg; dlg.Close(); });
+                Ui.WithDialog(() => w.Menu("mmiPrintPreview_Click"), dlg => { shown = dlg; dlg.Close(); });
                 Assert.IsType<PrintPreviewDialog>(shown);
                 w.Close();
             });

@@ -43,7 +43,7 @@ private System.Windows.Forms.MenuItem mmiLoadConfig;
 private System.Windows.Forms.MenuItem mmiSaveConfig;
 private System.Windows.Forms.MenuItem mmiShowAbout;
 private System.Drawing.Printing.PrintDocument printDocument1;
-private System.Windows.Forms.MenuItem mmiPrintPreviev;
+private System.Windows.Forms.MenuItem mmiPrintPreview;
 private System.Windows.Forms.MenuItem menuItem3;
 private System.Windows.Forms.MenuItem mmiShowToolbars;
 private System.Windows.Forms.MenuItem mmiShowImageHeader;
@@ -95,7 +95,7 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 			this.mmiOpen = new System.Windows.Forms.MenuItem();
 			this.mmiSaveAs = new System.Windows.Forms.MenuItem();
 			this.menuItem3 = new System.Windows.Forms.MenuItem();
-			this.mmiPrintPreviev = new System.Windows.Forms.MenuItem();
+			this.mmiPrintPreview = new System.Windows.Forms.MenuItem();
 			this.menuPrint = new System.Windows.Forms.MenuItem();
 			this.menuItem4 = new System.Windows.Forms.MenuItem();
 			this.mmiClose = new System.Windows.Forms.MenuItem();
@@ -181,7 +181,7 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 																					this.mmiOpen,
 																					this.mmiSaveAs,
 																					this.menuItem3,
-																					this.mmiPrintPreviev,
+																					this.mmiPrintPreview,
 																					this.menuPrint,
 																					this.menuItem4,
 																					this.mmiClose,
@@ -206,11 +206,11 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 			this.menuItem3.Index = 2;
 			this.menuItem3.Text = "-";
 			// 
-			// mmiPrintPreviev
+			// mmiPrintPreview
 			// 
-			this.mmiPrintPreviev.Index = 3;
-			this.mmiPrintPreviev.Text = "Print preview...";
-			this.mmiPrintPreviev.Click += new System.EventHandler(this.mmiPrintPreviev_Click);
+			this.mmiPrintPreview.Index = 3;
+			this.mmiPrintPreview.Text = "Print preview...";
+			this.mmiPrintPreview.Click += new System.EventHandler(this.mmiPrintPreview_Click);
 			// 
 			// menuPrint
 			// 
@@ -593,7 +593,7 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 			axCADViewX1.ShowAbout();
 		}
 
-		private void mmiPrintPreviev_Click(object sender, System.EventArgs e)
+		private void mmiPrintPreview_Click(object sender, System.EventArgs e)
 		{
 			tbtnPrintPreview.Click();
 		}
