@@ -390,8 +390,8 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 			this.Name = "frmMain";
 			this.ShowInTaskbar = ((bool)(configurationAppSettings.GetValue("Form1.ShowInTaskbar", typeof(System.Boolean))));
 			this.Text = "CADViewX Control Demo for J#";
-			this.Load += new System.EventHandler(this.Form1_Load);
-			this.Resize += new System.EventHandler(this.Form1_Resize);
+			this.Load += new System.EventHandler(this.frmMain_Load);
+			this.Resize += new System.EventHandler(this.frmMain_Resize);
 			((System.ComponentModel.ISupportInitialize)(this.sbpnlFileName)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.sbpnlSize)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.sbpnlCoords)).EndInit();
@@ -444,13 +444,13 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 			sbpnlSize.Text = x + " x " + y;
 		}
 
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void frmMain_Load(object sender, System.EventArgs e)
 		{
 			// This overrides the ShowPanels value read from the configuration, so the three panels
 			// always show.
 			statusBar.ShowPanels = true;
 			// Lays out the viewer and panels once at start, before any Resize event has fired.
-			this.Form1_Resize(sender, e);
+			this.frmMain_Resize(sender, e);
 
 			// These toolbar buttons are found by toolbar name and caption. Several menu handlers
 			// call Click on them, so those handlers depend on this lookup having run first.
@@ -468,7 +468,7 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 				((IsgToolBar)((IsgToolBars)axCADViewX1.ToolBars).get_Items("Instruments")).get_Items("Options");
 		}
 
-		private void Form1_Resize(object sender, System.EventArgs e)
+		private void frmMain_Resize(object sender, System.EventArgs e)
 		{
 			axCADViewX1.Left = 0;
 			axCADViewX1.Top = 0;
