@@ -455,17 +455,17 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 			// These toolbar buttons are found by toolbar name and caption. Several menu handlers
 			// call Click on them, so those handlers depend on this lookup having run first.
 			tbtnFitToWindow		= 
-				((IsgToolBar)((IsgToolBars)axCADViewX1.ToolBars).get_Items("View and Select")).get_Items("Fit to Window");
+				axCADViewX1.ToolBars.get_Items("View and Select").get_Items("Fit to Window");
  			tbtnSaveAs			=
- 				((IsgToolBar)((IsgToolBars)axCADViewX1.ToolBars).get_Items("Standard")).get_Items("Save...");
+ 				axCADViewX1.ToolBars.get_Items("Standard").get_Items("Save...");
  			tbtnRot90			=
-				((IsgToolBar)((IsgToolBars)axCADViewX1.ToolBars).get_Items("Rotation")).get_Items("Rotate Counterclockwise");
+				axCADViewX1.ToolBars.get_Items("Rotation").get_Items("Rotate Counterclockwise");
 			tbtnRot_90			=
-				((IsgToolBar)((IsgToolBars)axCADViewX1.ToolBars).get_Items("Rotation")).get_Items("Rotate Clockwise");
+				axCADViewX1.ToolBars.get_Items("Rotation").get_Items("Rotate Clockwise");
  			tbtnPrintPreview	=
-				((IsgToolBar)((IsgToolBars)axCADViewX1.ToolBars).get_Items("Standard")).get_Items("Print Preview...");
+				axCADViewX1.ToolBars.get_Items("Standard").get_Items("Print Preview...");
 			tbtnEditorOptions	=
-				((IsgToolBar)((IsgToolBars)axCADViewX1.ToolBars).get_Items("Instruments")).get_Items("Options");
+				axCADViewX1.ToolBars.get_Items("Instruments").get_Items("Options");
 		}
 
 		private void frmMain_Resize(object sender, System.EventArgs e)
@@ -551,9 +551,8 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 
 		private void mmiBorderSwitch_Click(object sender, System.EventArgs e)
 		{
-			bool bTmp = true;
-			// Exclusive-or with true flips the flag on each click.
-			axCADViewX1.IsWithoutBorder = (axCADViewX1.IsWithoutBorder ^ bTmp);
+			// Flips the flag on each click.
+			axCADViewX1.IsWithoutBorder = !axCADViewX1.IsWithoutBorder;
 		}
 
 		private void mmiRot90_Click(object sender, System.EventArgs e)
@@ -600,16 +599,14 @@ private System.Windows.Forms.MenuItem mmiShowImageHeader;
 
 		private void mmiShowImageHeader_Click(object sender, System.EventArgs e)
 		{
-			bool bTmp = true;
-			// Exclusive-or with true flips the header's visibility on each click.
-			axCADViewX1.ImageHeaderVisible = (axCADViewX1.ImageHeaderVisible ^ bTmp);
+			// Flips the header's visibility on each click.
+			axCADViewX1.ImageHeaderVisible = !axCADViewX1.ImageHeaderVisible;
 		}
 
 		private void mmiShowToolbars_Click(object sender, System.EventArgs e)
 		{
-			bool bTmp = true;
-			// Exclusive-or with true shows or hides the toolbars on alternate clicks.
-			axCADViewX1.ToolBars.Visible = (axCADViewX1.ToolBars.Visible ^ bTmp);
+			// Shows or hides the toolbars on alternate clicks.
+			axCADViewX1.ToolBars.Visible = !axCADViewX1.ToolBars.Visible;
 		}
 
 		private void menuPrint_Click(object sender, System.EventArgs e)
