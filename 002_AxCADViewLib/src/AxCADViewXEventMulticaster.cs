@@ -180,8 +180,7 @@ namespace AxCADViewLib
         {
             ICADViewXEvents_OnIterateEvent e = 
                 new ICADViewXEvents_OnIterateEvent(aEntity);
-            int _retval = parent.RaiseOnOnIterate(parent, e);
-            return _retval;
+            return parent.RaiseOnOnIterate(parent, e);
         }
 
         public virtual void OnUpdate()
