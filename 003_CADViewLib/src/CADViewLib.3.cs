@@ -11,7 +11,7 @@ using System.Runtime.InteropServices;
 /// must match the type library exactly or instantiation fails.
 /// </summary>
 [Guid("F91F7C6D-CC11-4B15-A6E7-380ED392CD4B")]
-[ComImport, TypeLibType((short)0x0002)]
+[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ComSourceInterfaces("CADViewLib.IEntityEvents\0\0")]
 [ClassInterface(ClassInterfaceType.None)]
 public class TextClass : IText, Text, IEntityEvents_Event
@@ -32,11 +32,11 @@ public class TextClass : IText, Text, IEntityEvents_Event
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(204)]
-    [TypeLibFunc((short)0x0040)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     public virtual extern void CreateEntity();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)0x0040)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(205)]
     public virtual extern void FreeEntity();
 
@@ -143,10 +143,10 @@ public enum TxAxes
 public enum TxCADClassID
 {
     /// <summary>
-    /// TypeLibVar 0x0080 sets a type-library flag on this member only; the numeric values below are
+    /// TypeLibVar FRestricted sets a type-library flag on this member only; the numeric values below are
     /// unaffected.
     /// </summary>
-    [TypeLibVar(0x0080)]
+    [TypeLibVar(TypeLibVarFlags.FRestricted)]
     ccidDXF = 0x0001, 
     ccidDWG = 0x0002, 
     ccidHPGL = 0x0003, 
@@ -278,19 +278,19 @@ public enum TxProgressStage
 [Guid("F8F461E9-3E4C-4C43-B022-E16FEFE16B6E")]
 public enum TxShiftState
 {
-    [TypeLibVar(0x0080)]
+    [TypeLibVar(TypeLibVarFlags.FRestricted)]
     ssShift = 0x01, 
-    [TypeLibVar(0x0080)]
+    [TypeLibVar(TypeLibVarFlags.FRestricted)]
     ssAlt = 0x02, 
-    [TypeLibVar(0x0080)]
+    [TypeLibVar(TypeLibVarFlags.FRestricted)]
     ssCtrl = 0x04, 
-    [TypeLibVar(0x0080)]
+    [TypeLibVar(TypeLibVarFlags.FRestricted)]
     ssLeft = 0x08, 
-    [TypeLibVar(0x0080)]
+    [TypeLibVar(TypeLibVarFlags.FRestricted)]
     ssRight = 0x10, 
-    [TypeLibVar(0x0080)]
+    [TypeLibVar(TypeLibVarFlags.FRestricted)]
     ssMiddle = 0x20, 
-    [TypeLibVar(0x0080)]
+    [TypeLibVar(TypeLibVarFlags.FRestricted)]
     ssDouble = 0x40, 
 }
 
@@ -302,7 +302,7 @@ public enum TxsgBorderType
 }
 
 [Guid("920CF301-65BE-4D87-A569-07124DFEE28F")]
-[ComImport, TypeLibType((short)0x0002)]
+[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ComSourceInterfaces("CADViewLib.IEntityEvents\0\0")]
 [ClassInterface(ClassInterfaceType.None)]
 public class VertexClass : IVertex, Vertex, IEntityEvents_Event
@@ -319,11 +319,11 @@ public class VertexClass : IVertex, Vertex, IEntityEvents_Event
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(204)]
-    [TypeLibFunc((short)0x0040)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     public virtual extern void CreateEntity();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((short)0x0040)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(205)]
     public virtual extern void FreeEntity();
 
@@ -371,7 +371,7 @@ public class VertexClass : IVertex, Vertex, IEntityEvents_Event
 /// and sgToolButtonClass declares no event source.
 /// </summary>
 [Guid("B3CB92C7-A000-42DC-886C-EC97563B0EA9")]
-[ComImport, TypeLibType((short)0x0002)]
+[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ComSourceInterfaces("CADViewLib.IsgToolBarEvents\0\0")]
 [ClassInterface(ClassInterfaceType.None)]
 public class sgToolBarClass : IsgToolBar, sgToolBar, IsgToolBarEvents_Event
@@ -401,7 +401,7 @@ public class sgToolBarClass : IsgToolBar, sgToolBar, IsgToolBarEvents_Event
 }
 
 [Guid("13E221D3-10F9-4FED-AEF6-DC6DD20F22BB")]
-[ComImport, TypeLibType((short)0x0002)]
+[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ComSourceInterfaces("CADViewLib.IsgToolBarsEvents\0\0")]
 [ClassInterface(ClassInterfaceType.None)]
 public class sgToolBarsClass : IsgToolBars, sgToolBars, IsgToolBarsEvents_Event
@@ -426,7 +426,7 @@ public class sgToolBarsClass : IsgToolBars, sgToolBars, IsgToolBarsEvents_Event
 }
 
 [Guid("B7D7D15A-3731-4431-85CD-7B7CDACA6425")]
-[ComImport, TypeLibType((short)0x0002)]
+[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ClassInterface(ClassInterfaceType.None)]
 public class sgToolButtonClass : IsgToolButton, sgToolButton
 {

@@ -5,12 +5,12 @@ namespace CADViewLib {
 
     /// <summary>
     /// Creating this class with new asks COM for the coclass registered under this Guid, so the
-    /// Guid must match the registration. TypeLibType 2 marks the coclass as creatable.
+    /// Guid must match the registration. TypeLibType FCanCreate marks the coclass as creatable.
     /// ClassInterfaceType.None means callers use the implemented interfaces rather than a generated
     /// class interface.
     /// </summary>
     [Guid("58ABA811-4810-4734-9B71-DB0B38198CAF")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CADViewLib.IActionsEvents\x0\x0")]
     [ComImport]
@@ -35,7 +35,7 @@ namespace CADViewLib {
     }
 
     [Guid("09EE256C-303E-4B6E-9FFF-3D26E4E94A96")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("CADViewLib.IEntityEvents\x0\x0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -52,17 +52,17 @@ namespace CADViewLib {
         [DispId(0xcb)]
         public virtual extern void AddEntity([In][MarshalAs(UnmanagedType.Interface)] Entity AEntity);
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member hidden, so type browsers do not list it. It can still
+        /// TypeLibFunc FHidden marks this member hidden, so type browsers do not list it. It can still
         /// be called.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xcc)]
         public virtual extern void CreateEntity();
         /// <summary>
         /// Like CreateEntity, this member is flagged hidden.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0xcd)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FreeEntity();
@@ -142,7 +142,7 @@ namespace CADViewLib {
     }
 
     [Guid("43F5BAF6-0764-4B61-B0D1-B512804A631F")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("CADViewLib.IEntityEvents\x0\x0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -154,11 +154,11 @@ namespace CADViewLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xcb)]
         public virtual extern void AddEntity([In][MarshalAs(UnmanagedType.Interface)] Entity AEntity);
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0xcc)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void CreateEntity();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xcd)]
         public virtual extern void FreeEntity();
@@ -210,7 +210,7 @@ namespace CADViewLib {
 
     [Guid("9A6A346C-80BD-4064-AC14-55FCF8A1E254")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("CADViewLib.IEntityEvents\x0\x0")]
     [ComImport]
     public class AttribClass : IAttrib, Attrib, IEntityEvents_Event {
@@ -222,11 +222,11 @@ namespace CADViewLib {
         [DispId(0xcb)]
         public virtual extern void AddEntity([In][MarshalAs(UnmanagedType.Interface)] Entity AEntity);
         [DispId(0xcc)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void CreateEntity();
         [DispId(0xcd)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FreeEntity();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -273,7 +273,7 @@ namespace CADViewLib {
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("CADViewLib.IEntityEvents\x0\x0")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     [Guid("4C9FCC60-6EF8-4F2F-BC6F-4CCD5D6BE4AF")]
     public class BlockClass : IBlock, Block, IEntityEvents_Event {
@@ -286,10 +286,10 @@ namespace CADViewLib {
         public virtual extern void AddEntity([In][MarshalAs(UnmanagedType.Interface)] Entity AEntity);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xcc)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void CreateEntity();
         [DispId(0xcd)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FreeEntity();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -332,7 +332,7 @@ namespace CADViewLib {
     /// Editor events arrive through ICADEditorEvents, a different interface from the entity
     /// classes.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("DCCB2EC1-41F8-468F-9B7E-F467E8CCE3D7")]
     [ComSourceInterfaces("CADViewLib.ICADEditorEvents\x0\x0")]

@@ -4,7 +4,7 @@ namespace CADViewLib {
 
 
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType((short)(TypeLibTypeFlags.FHidden | 0))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed class IActionsEvents_SinkHelper : IActionsEvents
     {
 		// Cookie & Delegate

@@ -9,7 +9,7 @@ namespace CADViewLib
     /// </summary>
     [ComImport]
     [Guid("DF84E86D-56CA-4010-BCFD-12E385D9B40D")]
-    [TypeLibType((short) 0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IArc : ICircle
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -20,13 +20,13 @@ namespace CADViewLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AddEntity([MarshalAs(UnmanagedType.Interface), In] Entity AEntity);
         /// <summary>
-        /// TypeLibFunc 0x40 marks the member hidden in the type library, so it stays callable but
+        /// TypeLibFunc FHidden marks the member hidden in the type library, so it stays callable but
         /// is left out of browsing.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0xcc)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcc)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CreateEntity();
-        [TypeLibFunc(0x40), DispId(0xcd)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcd)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FreeEntity();
         [DispId(0xce), MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,7 +8,7 @@ namespace CADViewLib
     /// layout matches the native interface.
     /// </summary>
     [ComImport]
-    [TypeLibType((short) 0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("289F7051-0BAA-491E-99D4-F4AB2B8BFA44")]
     public interface IAttDef : IText
     {
@@ -21,10 +21,10 @@ namespace CADViewLib
         void AddEntity([MarshalAs(UnmanagedType.Interface), In] Entity AEntity);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0xcc)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CreateEntity();
         [DispId(0xcd)]
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void FreeEntity();
         [DispId(0xce), MethodImpl(MethodImplOptions.InternalCall)]
         bool GetBoxPoints([In] bool Full);

@@ -9,7 +9,7 @@ namespace CADViewLib
     /// </summary>
     [ComImport]
     [Guid("0A030DB7-0F3A-49B6-BB13-C8694983B43D")]
-    [TypeLibType((short) 0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IAttrib : IAttDef
     {
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -17,10 +17,10 @@ namespace CADViewLib
         string EntName();
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall)]
         void AddEntity([MarshalAs(UnmanagedType.Interface), In] Entity AEntity);
-        [TypeLibFunc(0x40), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)]
         void CreateEntity();
         [DispId(0xcd)]
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void FreeEntity();
         [DispId(0xce)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,12 +5,12 @@ namespace CADViewLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType 1 is IUnknown-only, so this interface can be called through the vtable only,
+    /// InterfaceIsIUnknown is IUnknown-only, so this interface can be called through the vtable only,
     /// never through IDispatch.
     /// </summary>
     [ComImport]
     [Guid("140A5E93-B304-41D0-9D22-556D445FB49B")]
-    [TypeLibType(0x110), InterfaceType((short) 1)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAutoObjAccess
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace CADViewLib
     /// </summary>
     [ComImport]
     [Guid("B6E86566-0AD2-437F-BEA3-17093C6B0B77")]
-    [TypeLibType((short) 0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IBlock : IGroup
     {
         /// <summary>
@@ -23,9 +23,9 @@ namespace CADViewLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AddEntity([MarshalAs(UnmanagedType.Interface), In] Entity AEntity);
         [DispId(0xcc)]
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void CreateEntity();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall)]
         void FreeEntity();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xce)]

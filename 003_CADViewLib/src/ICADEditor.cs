@@ -9,7 +9,7 @@ namespace CADViewLib
     /// </summary>
     [ComImport]
     [Guid("2E90D456-977E-4118-9F0C-6C048EF2B63A")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICADEditor
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]

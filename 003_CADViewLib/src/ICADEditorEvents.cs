@@ -4,12 +4,12 @@ namespace CADViewLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType 2 makes this a dispinterface: events arrive through IDispatch by DispId, not
+    /// InterfaceIsIDispatch makes this a dispinterface: events arrive through IDispatch by DispId, not
     /// through vtable slots.
     /// </summary>
     [ComImport]
-    [TypeLibType(0x1000)]
-    [InterfaceType(2), Guid("85A5F132-E751-491F-AF16-E7B2A50DD10D")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("85A5F132-E751-491F-AF16-E7B2A50DD10D")]
     public interface ICADEditorEvents
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]

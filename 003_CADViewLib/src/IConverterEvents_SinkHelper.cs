@@ -5,7 +5,7 @@ namespace CADViewLib {
 	/// <summary>
 	/// No class interface is generated, so COM sees only the event interface.
 	/// </summary>
-	[TypeLibType((short)(TypeLibTypeFlags.FHidden | 0))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
     public sealed class IConverterEvents_SinkHelper : IConverterEvents
     {

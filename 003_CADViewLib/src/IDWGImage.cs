@@ -7,11 +7,11 @@ namespace CADViewLib
 	/// <summary>
 	/// Members are laid out in vtable order after the inherited ICADImage slots, so reordering,
 	/// inserting or removing a member here shifts every later slot and calls the wrong native
-	/// method. TypeLibType 4160 marks the interface dual and dispatchable, so late-bound callers go
+	/// method. FDispatchable with FDual marks the interface dual and dispatchable, so late-bound callers go
 	/// through the DispId values instead.
 	/// </summary>
 	[Guid("86d56466-dd10-48a9-9d3f-d6c09fc4d5fc")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	[ComImport]
 	public interface IDWGImage : ICADImage
 	{
@@ -141,10 +141,10 @@ namespace CADViewLib
 			string FileName);
 
 		/// <summary>
-		/// TypeLibFunc 64 hides this member from type-library browsers; it stays callable. The
+		/// TypeLibFunc FHidden hides this member from type-library browsers; it stays callable. The
 		/// stream is passed as an OLE_HANDLE int rather than as an interface.
 		/// </summary>
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(216)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void LoadFromStream(
@@ -200,7 +200,7 @@ namespace CADViewLib
 		/// <summary>
 		/// Hidden like LoadFromStream; the stream travels as an OLE_HANDLE int.
 		/// </summary>
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(223)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		void SaveToStream(
@@ -327,10 +327,10 @@ namespace CADViewLib
 			Rect2D Rect);
 
 		/// <summary>
-		/// TypeLibFunc 1088 combines the hidden and non-browsable flags. The member is still
+		/// TypeLibFunc combines the hidden and non-browsable flags. The member is still
 		/// callable as the indexed Items getter.
 		/// </summary>
-		[TypeLibFunc(1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		[DispId(280)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[SpecialName]

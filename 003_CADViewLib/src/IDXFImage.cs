@@ -9,7 +9,7 @@ namespace CADViewLib
     /// DispId must match the component's type library; changing one makes the call reach a
     /// different member or fail.
     /// </summary>
-    [Guid("5F8D5BDE-0CB1-4AB9-BA18-E3DD83BC4E0D"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("5F8D5BDE-0CB1-4AB9-BA18-E3DD83BC4E0D"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDXFImage : ICADImage
     {
         /// <summary>
@@ -76,10 +76,10 @@ namespace CADViewLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x106)]
         void LoadFromIStream([In, MarshalAs(UnmanagedType.IUnknown)] object Stream);
         /// <summary>
-        /// TypeLibFunc(0x40) marks this member as hidden in the type library; LoadFromIStream takes
+        /// TypeLibFunc FHidden marks this member as hidden in the type library; LoadFromIStream takes
         /// a COM stream object instead of a handle.
         /// </summary>
-        [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadFromStream([In, ComAliasName("stdole.OLE_HANDLE")] int hStream);
         [DispId(0xd9), MethodImpl(MethodImplOptions.InternalCall)]
         void ResetDrawingBox();
@@ -103,7 +103,7 @@ namespace CADViewLib
         /// Hidden in the type library, like LoadFromStream; SaveToIStream is the visible stream
         /// variant.
         /// </summary>
-        [DispId(0xdf), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0xdf), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SaveToStream([In, ComAliasName("stdole.OLE_HANDLE")] int Stream);
         [DispId(0xe0), MethodImpl(MethodImplOptions.InternalCall)]
         void SetExtentsParameters([In, MarshalAs(UnmanagedType.Interface)] Rect3D ARect, [In] bool AIs3DExtents);
@@ -115,7 +115,7 @@ namespace CADViewLib
         /// get_Items, get_Layouts and get_Blocks are indexed property getters, marked SpecialName,
         /// so COM clients see them as indexed properties rather than methods.
         /// </summary>
-        [DispId(0x118), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(0x440)]
+        [DispId(0x118), MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CADImage get_Items([In] int Index);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x112)]

@@ -9,7 +9,7 @@ namespace CADViewLib
     /// ComImport interface that inherits from another still has to declare the inherited members
     /// itself.
     /// </summary>
-    [Guid("20F91C51-533B-4422-94C9-748C5417AB0C"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("20F91C51-533B-4422-94C9-748C5417AB0C"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport]
     public interface IDimension : IInsert
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
@@ -20,9 +20,9 @@ namespace CADViewLib
         /// <summary>
         /// CreateEntity and FreeEntity are hidden in the type library.
         /// </summary>
-        [DispId(0xcc), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void CreateEntity();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0xcd)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcd)]
         void FreeEntity();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xce)]
         bool GetBoxPoints([In] bool Full);

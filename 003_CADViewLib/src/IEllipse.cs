@@ -8,7 +8,7 @@ namespace CADViewLib
     /// Ellipse interface. It repeats the entity members with their DispIds, as a ComImport
     /// interface needs.
     /// </summary>
-    [Guid("A0DF31DC-8CF5-42DF-85A2-074DD2F02E17"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("A0DF31DC-8CF5-42DF-85A2-074DD2F02E17"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IEllipse : IArc
     {
         [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall)]
@@ -16,9 +16,9 @@ namespace CADViewLib
         string EntName();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]
         void AddEntity([In, MarshalAs(UnmanagedType.Interface)] Entity AEntity);
-        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CreateEntity();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)]
         void FreeEntity();
         [DispId(0xce), MethodImpl(MethodImplOptions.InternalCall)]
         bool GetBoxPoints([In] bool Full);

@@ -8,7 +8,7 @@ namespace CADViewLib
     /// Base entity interface. Interfaces that derive from it repeat these members with the same
     /// DispIds.
     /// </summary>
-    [Guid("6E3FE03F-3512-4C4E-90F0-FC3A579E18FC"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("6E3FE03F-3512-4C4E-90F0-FC3A579E18FC"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IEntity
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
@@ -19,9 +19,9 @@ namespace CADViewLib
         /// <summary>
         /// Hidden in the type library, like FreeEntity.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)]
         void CreateEntity();
-        [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void FreeEntity();
         /// <summary>
         /// The Full flag is passed through as given; the result reports whether the box points

@@ -4,7 +4,7 @@ namespace CADViewLib {
 
 
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [TypeLibType((short)(TypeLibTypeFlags.FHidden | 0))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed class IPoint3DEvents_SinkHelper : IPoint3DEvents
     {
 		// Cookie & Delegate

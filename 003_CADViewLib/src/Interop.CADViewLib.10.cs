@@ -10,7 +10,7 @@ namespace CADViewLib
     /// runtime, so signatures, DispIds and marshaling attributes must match the type library
     /// exactly or calls fail at run time instead of at compile time.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), ComSourceInterfaces("CADViewLib.ICADImageEvents\0\0"), ClassInterface((short) 0), Guid("21B3D391-5F0E-4782-AFDE-3712F0F4E64F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CADViewLib.ICADImageEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("21B3D391-5F0E-4782-AFDE-3712F0F4E64F")]
     public class SVGImageClass : ISVGImage, SVGImage, ICADImageEvents_Event
     {
         /// <summary>
@@ -61,10 +61,10 @@ namespace CADViewLib
         [DispId(215), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void LoadFromFile([MarshalAs(UnmanagedType.BStr), In] string FileName);
         /// <summary>
-        /// TypeLibFunc 0x40 marks the member as hidden in the type library; it stays callable from
+        /// TypeLibFunc FHidden marks the member as hidden in the type library; it stays callable from
         /// .NET but is not listed by browsers.
         /// </summary>
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(216)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(216)]
         public virtual extern void LoadFromStream([ComAliasName("stdole.OLE_HANDLE"), In] int hStream);
         [DispId(217), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ResetDrawingBox();
@@ -83,7 +83,7 @@ namespace CADViewLib
         public virtual extern void SaveToClipboardFormat([In] ref ushort Fmt, [In, ComAliasName("stdole.OLE_HANDLE")] ref int Data, [ComAliasName("stdole.OLE_HANDLE"), In] ref int Pal);
         [DispId(222), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName);
-        [TypeLibFunc((short) 0x40), DispId(0xdf), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xdf), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SaveToStream([In, ComAliasName("stdole.OLE_HANDLE")] int Stream);
         /// <summary>
         /// AIs3DExtents chooses how ARect is taken as the extents; the rectangle is passed as a COM
@@ -145,11 +145,11 @@ namespace CADViewLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x117)]
         public virtual extern void Draw([ComAliasName("stdole.OLE_HANDLE"), In] int DC, [MarshalAs(UnmanagedType.Interface), In] Rect2D Rect);
         /// <summary>
-        /// TypeLibFunc 0x440 combines the hidden flag with the default-member flag, so Items serves
+        /// TypeLibFunc combines the hidden flag with the non-browsable flag; Items serves
         /// as the collection's default indexed member for late-bound callers.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [DispId(280), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x440), SpecialName]
+        [DispId(280), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), SpecialName]
         public virtual extern CADImage get_Items([In] int Index);
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x112), SpecialName]
@@ -179,7 +179,7 @@ namespace CADViewLib
     /// The source-interface string is NUL-separated and ends with a double NUL, the form
     /// ComSourceInterfaces expects for its list; the \x0 escape here equals \0.
     /// </summary>
-    [ComImport, Guid("0485D63F-ADF8-4E95-BB95-DEE9D0F398C1"), ClassInterface((short) 0), TypeLibType((short) 2), ComSourceInterfaces("CADViewLib.IEntityEvents\x0\0")]
+    [ComImport, Guid("0485D63F-ADF8-4E95-BB95-DEE9D0F398C1"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CADViewLib.IEntityEvents\x0\0")]
     public class SolidClass : ISolid, Solid, IEntityEvents_Event
     {
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -187,9 +187,9 @@ namespace CADViewLib
         public virtual extern string EntName();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcb)]
         public virtual extern void AddEntity([MarshalAs(UnmanagedType.Interface), In] Entity AEntity);
-        [TypeLibFunc((short) 0x40), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CreateEntity();
-        [TypeLibFunc((short) 0x40), DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FreeEntity();
         /// <summary>
         /// Full is forwarded as a bool; the marshaling of the bool and the meaning of the return
@@ -223,7 +223,7 @@ namespace CADViewLib
     /// the 0x191 and higher range; reusing a DispId across classes is fine because each coclass has
     /// its own dispatch table.
     /// </summary>
-    [ComImport, Guid("5B146E05-60CB-4EE4-8575-09514F1CB2BA"), ClassInterface((short) 0), TypeLibType((short) 2), ComSourceInterfaces("CADViewLib.IEntityEvents\x0\0")]
+    [ComImport, Guid("5B146E05-60CB-4EE4-8575-09514F1CB2BA"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CADViewLib.IEntityEvents\x0\0")]
     public class SplineClass : ISpline, Spline, IEntityEvents_Event
     {
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -231,9 +231,9 @@ namespace CADViewLib
         public virtual extern string EntName();
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AddEntity([MarshalAs(UnmanagedType.Interface), In] Entity AEntity);
-        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void CreateEntity();
-        [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40)]
+        [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void FreeEntity();
         [DispId(0xce), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool GetBoxPoints([In] bool Full);
@@ -343,11 +343,11 @@ namespace CADViewLib
         eidImageEnt = 0x16,
         eidAttrib = 0x17,
         /// <summary>
-        /// TypeLibVar 0x80 hides eidFlatPoly in the type library. Its value 99, like eidLayout at
+        /// TypeLibVar FRestricted hides eidFlatPoly in the type library. Its value 99, like eidLayout at
         /// 100, sits apart from the contiguous 0 to 0x17 range, so code that assumes the IDs are
         /// dense would miss both.
         /// </summary>
-        [TypeLibVar(0x80)]
+        [TypeLibVar(TypeLibVarFlags.FRestricted)]
         eidFlatPoly = 99,
         eidLayout = 100
     }

@@ -4,12 +4,12 @@ namespace CADViewLib
 {
 
     /// <summary>
-    /// TypeLibType 4160 combines FDispatchable and FDual, so calls can bind through the vtable or
+    /// TypeLibType combines FDispatchable and FDual, so calls can bind through the vtable or
     /// through IDispatch. The member order below must therefore not be changed, because ComImport
     /// lays out vtable slots in declaration order.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [System.Runtime.InteropServices.Guid("5C7017D9-E9B2-435B-AB28-BD44C2332CF3")]
     public interface ICADViewX
     {
@@ -143,10 +143,10 @@ namespace CADViewLib
         stdole.StdPicture ScaledRectPicture([System.Runtime.InteropServices.In] int X, [System.Runtime.InteropServices.In] int Y, [System.Runtime.InteropServices.In] double Scale, [System.Runtime.InteropServices.In] int DstWidth, [System.Runtime.InteropServices.In] int DstHeight);
 
         /// <summary>
-        /// TypeLibFunc 64 is FHidden. The member is callable but hidden in the type library's
+        /// TypeLibFunc FHidden: the member is callable but hidden in the type library's
         /// browsers.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispId(289)]
         bool UsePictureRect();
 
@@ -196,9 +196,9 @@ namespace CADViewLib
         void PictureRealign();
 
         /// <summary>
-        /// TypeLibFunc 1088 combines FHidden and FNonBrowsable.
+        /// TypeLibFunc combines FHidden and FNonBrowsable.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(1088)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.InteropServices.DispId(314)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         CADViewX get_Items([System.Runtime.InteropServices.In] int Index);
@@ -253,7 +253,7 @@ namespace CADViewLib
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("DA1A6ACC-44A8-474A-B23B-8A82711105AB")]
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4096)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICADViewXActionEvents
     {
 
@@ -284,7 +284,7 @@ namespace CADViewLib
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("43C1BDB0-2BB3-4E3F-B834-CA7D74FCA19D")]
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICADViewXAction
     {
 
@@ -296,13 +296,13 @@ namespace CADViewLib
     }
 
     /// <summary>
-    /// TypeLibType 6144 combines FDispatchable and FReplaceable. This is the outgoing source
+    /// TypeLibType combines FDispatchable and FReplaceable. This is the outgoing source
     /// interface for the viewer's events, so the component calls these methods on the sink.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("BCEA4A79-27A2-41CD-B917-B5CF75A0F8DD")]
-    [System.Runtime.InteropServices.TypeLibType(((System.Int16)(6144)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FReplaceable)]
     public interface ICADViewXEvents
     {
 
@@ -366,10 +366,10 @@ namespace CADViewLib
         void OnActionExecute([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CADViewXAction Action, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] ref bool Handled);
 
         /// <summary>
-        /// TypeLibFunc 2048 is FReplaceable. PercentDone is a byte, so it holds values 0 to 255,
+        /// TypeLibFunc FReplaceable. PercentDone is a byte, so it holds values 0 to 255,
         /// and Msg arrives as a BSTR copy.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFunc(((System.Int16)(2048)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FReplaceable)]
         [System.Runtime.InteropServices.DispId(212)]
         void OnProgress([System.Runtime.InteropServices.In] TxProgressStage State, [System.Runtime.InteropServices.In] byte PercentDone, [System.Runtime.InteropServices.In] bool RedrawNow, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Rect2D R, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Msg);
 

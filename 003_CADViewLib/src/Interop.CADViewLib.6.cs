@@ -46,13 +46,13 @@ namespace CADViewLib {
     public delegate void ICADViewXEvents_OnUpdateEventHandler();
 
     /// <summary>
-    /// TypeLibType 4160 combines the dual and dispatchable flags, so the component can be reached
+    /// TypeLibType combines the dual and dispatchable flags, so the component can be reached
     /// both through the vtable and through IDispatch; the member order in a ComImport interface
     /// must match the vtable, so members must not be reordered, inserted or removed.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("63540775-8033-4658-893D-CF41E40E6C6B")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface ICADViewXImages : global::System.Collections.IEnumerable {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -80,7 +80,7 @@ namespace CADViewLib {
     /// fixes their vtable slots, and moving a method would call the wrong native entry.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("55716C9B-6FA9-44C7-B850-44A418141A3F")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface ICGMImage : ICADImage {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -167,12 +167,12 @@ namespace CADViewLib {
         void LoadFromFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
 
         /// <summary>
-        /// TypeLibFunc 64 marks the member as hidden in the type library; the stream is passed as a
+        /// TypeLibFunc FHidden marks the member as hidden in the type library; the stream is passed as a
         /// 32-bit OLE_HANDLE, which cannot carry a full 64-bit handle value.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(216)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void LoadFromStream([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int hStream);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -214,7 +214,7 @@ namespace CADViewLib {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(223)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void SaveToStream([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int Stream);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -311,13 +311,13 @@ namespace CADViewLib {
                         [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Rect2D Rect);
 
         /// <summary>
-        /// TypeLibFunc 1088 adds the default-member flag (1024) to the hidden flag (64), so this
-        /// indexed getter is what an untyped client reaches through the object's default member.
+        /// TypeLibFunc adds the non-browsable flag to the hidden flag, so browsers do not list this
+        /// indexed getter.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(280)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.CompilerServices.SpecialName()]
         CADImage get_Items([global::System.Runtime.InteropServices.InAttribute()] int Index);
 
@@ -333,7 +333,7 @@ namespace CADViewLib {
     /// must stay as declared for the same reason.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("8D492A28-30D7-46A9-8DD1-5D53DC099C05")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface ICircle : CADViewLib.IPolyline {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -346,16 +346,16 @@ namespace CADViewLib {
         void AddEntity([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Entity AEntity);
 
         /// <summary>
-        /// Hidden in the type library through flag 64, as are the other entity lifetime calls.
+        /// Hidden in the type library through FHidden, as are the other entity lifetime calls.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(204)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void CreateEntity();
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(205)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void FreeEntity();
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -431,7 +431,7 @@ namespace CADViewLib {
     /// position in the vtable, so their order must be kept.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("5C3D8ED9-ED50-4367-836B-25FE44A8A1F1")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface IConverter {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -5,11 +5,11 @@ namespace CADViewLib
     using System.Runtime.CompilerServices;
 
     /// <summary>
-    /// TypeLibType 4160 marks this interface as dual and dispatchable, so it can be called through
+    /// FDispatchable with FDual marks this interface as dual and dispatchable, so it can be called through
     /// a vtable or through IDispatch by DispId. The Guid must match the component's type library,
     /// or the cast from the COM object fails.
     /// </summary>
-    [ComImport, TypeLibType((short) 4160), Guid("6DAD37CB-F375-47E5-8D13-9F21CAE0FE55")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("6DAD37CB-F375-47E5-8D13-9F21CAE0FE55")]
     public interface IsgToolButton
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace CADViewLib
         void Click();
     }
 
-    [ComImport, TypeLibType((short) 4160), Guid("3EC48A4D-C5F3-43C1-BDA5-B9012414D8D1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("3EC48A4D-C5F3-43C1-BDA5-B9012414D8D1")]
     public interface IsgToolBars
     {
         /// <summary>
@@ -45,11 +45,11 @@ namespace CADViewLib
     }
 
     /// <summary>
-    /// TypeLibType 2 marks the class as creatable. ComSourceInterfaces lists the event interface as
+    /// TypeLibType FCanCreate marks the class as creatable. ComSourceInterfaces lists the event interface as
     /// a string that ends in two null characters, which the attribute needs to close the list.
     /// Removing them changes how the list is read.
     /// </summary>
-    [Guid("5A8D2C75-1B24-46E9-9E85-29BB1ED8E98E"), TypeLibType((short) 2)]
+    [Guid("5A8D2C75-1B24-46E9-9E85-29BB1ED8E98E"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CADViewLib.IEntityEvents\0\0")]
     public class LayerClass : ILayer, Layer, IEntityEvents_Event
     {
@@ -62,12 +62,12 @@ namespace CADViewLib
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AddEntity([In, MarshalAs(UnmanagedType.Interface)] Entity AEntity);
         /// <summary>
-        /// TypeLibFunc 0x40 hides this member in the type library. It is still bound here and can
+        /// TypeLibFunc FHidden hides this member in the type library. It is still bound here and can
         /// be called.
         /// </summary>
-        [DispId(0xcc), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CreateEntity();
-        [DispId(0xcd), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0xcd), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FreeEntity();
         [DispId(0xce), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool GetBoxPoints([In] bool Full);
@@ -96,16 +96,16 @@ namespace CADViewLib
     /// This class has the same DispIds as LayerClass for the entity members. Each class must keep
     /// the ids its own coclass registers, so they must not be renumbered together.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), ComSourceInterfaces("CADViewLib.IEntityEvents\0\0"), Guid("E68587DD-AF84-42C0-8C4F-469536928780"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CADViewLib.IEntityEvents\0\0"), Guid("E68587DD-AF84-42C0-8C4F-469536928780"), ComImport]
     public class LayoutClass : ILayout, Layout, IEntityEvents_Event
     {
         [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string EntName();
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AddEntity([In, MarshalAs(UnmanagedType.Interface)] Entity AEntity);
-        [DispId(0xcc), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CreateEntity();
-        [TypeLibFunc((short) 0x40), DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FreeEntity();
         [DispId(0xce), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool GetBoxPoints([In] bool Full);
@@ -134,16 +134,16 @@ namespace CADViewLib
     /// Polyline members from 0x191 upward sit on top of the shared entity DispIds, which run from
     /// 0xca to 0xe1.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType((short) 2), ComSourceInterfaces("CADViewLib.IEntityEvents\0\0"), Guid("FBDA4BE8-650E-48C7-8382-09827CC23FA2")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CADViewLib.IEntityEvents\0\0"), Guid("FBDA4BE8-650E-48C7-8382-09827CC23FA2")]
     public class PolylineClass : IPolyline, Polyline, IEntityEvents_Event
     {
         [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string EntName();
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AddEntity([In, MarshalAs(UnmanagedType.Interface)] Entity AEntity);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcc), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xcc), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void CreateEntity();
-        [DispId(0xcd), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0xcd), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FreeEntity();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xce)]
         public virtual extern bool GetBoxPoints([In] bool Full);

@@ -5,17 +5,17 @@ namespace CADViewLib
     /// <summary>
     /// Source interfaces that declare no events; their sink helpers only hold the Advise cookie.
     /// </summary>
-    [ComImport, Guid("A9DB5603-9459-4140-83D5-E163EF387D93"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 4096)]
+    [ComImport, Guid("A9DB5603-9459-4140-83D5-E163EF387D93"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IConverterEvents
     {
     }
 
-    [ComImport, Guid("E7ED17F5-CF84-48B1-929E-8564AD2FDF48"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 4096)]
+    [ComImport, Guid("E7ED17F5-CF84-48B1-929E-8564AD2FDF48"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IToolBoxEvents
     {
     }
 
-    [ComImport, Guid("1CFB146A-C856-4B0D-9FD4-86BB974698FD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 4096)]
+    [ComImport, Guid("1CFB146A-C856-4B0D-9FD4-86BB974698FD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IsgToolBarEvents
     {
     }
@@ -25,20 +25,20 @@ namespace CADViewLib
     /// event provider for the source, ComEventInterface names it, so handlers added on a coclass
     /// are advised through that provider.
     /// </summary>
-    [ComVisible(false), TypeLibType((short) 16), ComEventInterface(typeof(IActionsEvents), typeof(IActionsEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IActionsEvents), typeof(IActionsEvents_EventProvider))]
     public interface IActionsEvents_Event
     {
         event IActionsEvents_ExecuteEventHandler Execute;
         event IActionsEvents_UpdateEventHandler Update;
     }
 
-    [ComVisible(false), TypeLibType((short) 16), ComEventInterface(typeof(ICADEditorEvents), typeof(ICADEditorEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(ICADEditorEvents), typeof(ICADEditorEvents_EventProvider))]
     public interface ICADEditorEvents_Event
     {
         event ICADEditorEvents_EditorEventEventHandler EditorEvent;
     }
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ICADImageEvents_Event
     {
         event ICADImageEvents_ChangedEventHandler Changed;
@@ -48,7 +48,7 @@ namespace CADViewLib
         event ICADImageEvents_ProgressEventHandler Progress;
     }
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface ICADViewXActionEvents_Event
     {
         // Named with "On" because the action's own Execute and Update methods hold the plain names.
@@ -56,7 +56,7 @@ namespace CADViewLib
         event ICADViewXActionEvents_UpdateEventHandler OnUpdate;
     }
 
-    [ComVisible(false), TypeLibType((short) 16), ComEventInterface(typeof(ICADViewXEvents), typeof(ICADViewXEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(ICADViewXEvents), typeof(ICADViewXEvents_EventProvider))]
     public interface ICADViewXEvents_Event
     {
         event ICADViewXEvents_OnActivateEventHandler OnActivate;
@@ -84,7 +84,7 @@ namespace CADViewLib
         event ICADViewXEvents_OnErrorEventHandler OnError;
     }
 
-    [ComVisible(false), TypeLibType((short) 16), ComEventInterface(typeof(IDXFImageEvents), typeof(IDXFImageEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IDXFImageEvents), typeof(IDXFImageEvents_EventProvider))]
     public interface IDXFImageEvents_Event
     {
         event IDXFImageEvents_ChangedEventHandler Changed;
@@ -94,7 +94,7 @@ namespace CADViewLib
         event IDXFImageEvents_ProgressEventHandler Progress;
     }
 
-    [ComVisible(false), TypeLibType((short) 16), ComEventInterface(typeof(IEllipseEvents), typeof(IEllipseEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IEllipseEvents), typeof(IEllipseEvents_EventProvider))]
     public interface IEllipseEvents_Event
     {
         event IEllipseEvents_OnDrawEventHandler OnDraw;
@@ -102,7 +102,7 @@ namespace CADViewLib
         event IEllipseEvents_OnIterateEventHandler OnIterate;
     }
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IEntityEvents_Event
     {
         event IEntityEvents_OnDrawEventHandler OnDraw;
@@ -110,28 +110,28 @@ namespace CADViewLib
         event IEntityEvents_OnIterateEventHandler OnIterate;
     }
 
-    [ComVisible(false), TypeLibType((short) 16), ComEventInterface(typeof(IPoint3DEvents), typeof(IPoint3DEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IPoint3DEvents), typeof(IPoint3DEvents_EventProvider))]
     public interface IPoint3DEvents_Event
     {
         event IPoint3DEvents_ChangedEventHandler Changed;
     }
 
-    [ComVisible(false), TypeLibType((short) 16), ComEventInterface(typeof(IConverterEvents), typeof(IConverterEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IConverterEvents), typeof(IConverterEvents_EventProvider))]
     public interface IConverterEvents_Event
     {
     }
 
-    [ComVisible(false), TypeLibType((short) 16), ComEventInterface(typeof(IToolBoxEvents), typeof(IToolBoxEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IToolBoxEvents), typeof(IToolBoxEvents_EventProvider))]
     public interface IToolBoxEvents_Event
     {
     }
 
-    [ComVisible(false), TypeLibType((short) 16), ComEventInterface(typeof(IsgToolBarEvents), typeof(IsgToolBarEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IsgToolBarEvents), typeof(IsgToolBarEvents_EventProvider))]
     public interface IsgToolBarEvents_Event
     {
     }
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IsgToolBarsEvents_Event
     {
     }

@@ -6,7 +6,7 @@ namespace CADViewLib
     /// <summary>
     /// A point in device pixels.
     /// </summary>
-    [ComImport, Guid("EC30660C-074B-428E-97C4-74F61DBC36DD"), TypeLibType((short) 4160)]
+    [ComImport, Guid("EC30660C-074B-428E-97C4-74F61DBC36DD"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPoint2D
     {
         [DispId(201)]
@@ -23,7 +23,7 @@ namespace CADViewLib
     /// <summary>
     /// A point in drawing coordinates.
     /// </summary>
-    [ComImport, Guid("0167FA03-1782-40D8-B656-3E9558239BC4"), TypeLibType((short) 4160)]
+    [ComImport, Guid("0167FA03-1782-40D8-B656-3E9558239BC4"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPoint3D
     {
         [DispId(201)]
@@ -42,7 +42,7 @@ namespace CADViewLib
     /// <summary>
     /// A rectangle in device pixels.
     /// </summary>
-    [ComImport, Guid("C5B73C21-C7F4-4841-B4F1-D4CD88DCB5E5"), TypeLibType((short) 4160)]
+    [ComImport, Guid("C5B73C21-C7F4-4841-B4F1-D4CD88DCB5E5"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IRect2D
     {
         [DispId(201)]
@@ -63,7 +63,7 @@ namespace CADViewLib
     /// <summary>
     /// A box in drawing coordinates; Z1 and Z2 bound it in depth.
     /// </summary>
-    [ComImport, Guid("0B98FFAA-D494-42DD-811D-580D238A6306"), TypeLibType((short) 4160)]
+    [ComImport, Guid("0B98FFAA-D494-42DD-811D-580D238A6306"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IRect3D
     {
         [DispId(201)]
@@ -88,7 +88,7 @@ namespace CADViewLib
     /// <summary>
     /// Creatable; "new Rect2DClass()" asks COM for this CLSID.
     /// </summary>
-    [ComImport, Guid("B141AFD3-065E-43A5-B591-C21AD6E52577"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("B141AFD3-065E-43A5-B591-C21AD6E52577"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Rect2DClass : IRect2D, Rect2D
     {
         [DispId(201)]

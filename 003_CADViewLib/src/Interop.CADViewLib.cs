@@ -5,7 +5,7 @@ namespace CADViewLib
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(ICADImageEvents))]
     [System.Runtime.InteropServices.Guid("4EFEA6C6-6AB8-4AEF-B30B-E0B24ABEC78E")]
-    [System.Runtime.InteropServices.TypeLibType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class CADImageClass : ICADImage, CADImage, ICADImageEvents_Event, stdole.Picture
     {
         /// <summary>
@@ -98,11 +98,11 @@ namespace CADViewLib
         public virtual extern void LoadFromFile([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.In] string FileName);
 
         /// <summary>
-        /// TypeLibFunc(64) is FHidden. The member stays callable but is hidden from type-library
+        /// TypeLibFunc FHidden: the member stays callable but is hidden from type-library
         /// browsers. hStream is a handle passed as a 32-bit int.
         /// </summary>
         [System.Runtime.InteropServices.DispId(216)]
-        [System.Runtime.InteropServices.TypeLibFunc(64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LoadFromStream([System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] [System.Runtime.InteropServices.In] int hStream);
 
@@ -143,7 +143,7 @@ namespace CADViewLib
         /// where this method takes a raw handle.
         /// </summary>
         [System.Runtime.InteropServices.DispId(223)]
-        [System.Runtime.InteropServices.TypeLibFunc(64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SaveToStream([System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] [System.Runtime.InteropServices.In] int Stream);
 
@@ -228,11 +228,11 @@ namespace CADViewLib
         public virtual extern void Draw([System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] [System.Runtime.InteropServices.In] int DC, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Rect2D Rect);
 
         /// <summary>
-        /// TypeLibFunc(1088) is FHidden (64) plus FNonBrowsable (1024), so this indexer is hidden
+        /// TypeLibFunc is FHidden plus FNonBrowsable, so this indexer is hidden
         /// from browsers and property views.
         /// </summary>
         [System.Runtime.InteropServices.DispId(280)]
-        [System.Runtime.InteropServices.TypeLibFunc(1088)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -306,7 +306,7 @@ namespace CADViewLib
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(IEntityEvents))]
-    [System.Runtime.InteropServices.TypeLibType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("775F9F48-ED45-4B9F-8D4F-29FF487978FE")]
     public class CADLineClass : ICADLine, CADLine, IEntityEvents_Event
     {
@@ -320,16 +320,16 @@ namespace CADViewLib
         public virtual extern void AddEntity([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In] Entity AEntity);
 
         /// <summary>
-        /// CreateEntity and FreeEntity are hidden (TypeLibFunc 64). They are still callable but do
+        /// CreateEntity and FreeEntity are hidden (TypeLibFunc FHidden). They are still callable but do
         /// not appear in browsers.
         /// </summary>
         [System.Runtime.InteropServices.DispId(204)]
-        [System.Runtime.InteropServices.TypeLibFunc(64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void CreateEntity();
 
         [System.Runtime.InteropServices.DispId(205)]
-        [System.Runtime.InteropServices.TypeLibFunc(64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void FreeEntity();
 
@@ -379,7 +379,7 @@ namespace CADViewLib
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(ICADViewXActionEvents))]
-    [System.Runtime.InteropServices.TypeLibType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("30D137EC-D3E4-4A2D-BB28-C7D0866A01D2")]
     public class CADViewXActionClass : ICADViewXAction, CADViewXAction, ICADViewXActionEvents_Event
     {
