@@ -328,14 +328,11 @@ namespace CADViewLib
                     this.Init();
                 }
                 IDXFImageEvents_SinkHelper tmpSinkHelper = new IDXFImageEvents_SinkHelper();
-                int tmpCookie = 0;
                 // Each handler gets its own COM connection and cookie. Advise runs before the
                 // delegate is stored, so an event arriving in between finds a null field and is
-                // dropped.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                // The cookie is what Unadvise needs later. If Advise throws, the helper is never
-                // added to the list.
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                // dropped. The cookie is what Unadvise needs later. If Advise throws, the helper is
+                // never added to the list.
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnLayoutChangeDelegate = NewSink;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -408,9 +405,7 @@ namespace CADViewLib
                     this.Init();
                 }
                 IDXFImageEvents_SinkHelper tmpSinkHelper = new IDXFImageEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnConnectDelegate = NewSink;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -467,9 +462,7 @@ namespace CADViewLib
                     this.Init();
                 }
                 IDXFImageEvents_SinkHelper tmpSinkHelper = new IDXFImageEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnDisconnectDelegate = NewSink;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -526,9 +519,7 @@ namespace CADViewLib
                     this.Init();
                 }
                 IDXFImageEvents_SinkHelper tmpSinkHelper = new IDXFImageEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_ChangedDelegate = NewSink;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -585,9 +576,7 @@ namespace CADViewLib
                     this.Init();
                 }
                 IDXFImageEvents_SinkHelper tmpSinkHelper = new IDXFImageEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_ProgressDelegate = NewSink;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -786,11 +775,9 @@ namespace CADViewLib
                     this.Init();
                 }
                 IEllipseEvents_SinkHelper tmpSinkHelper = new IEllipseEvents_SinkHelper();
-                int tmpCookie = 0;
                 // This is a separate connection per handler. Registering the same delegate twice
                 // makes it run twice per event.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnDrawDelegate = NewSink;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -852,9 +839,7 @@ namespace CADViewLib
                     this.Init();
                 }
                 IEllipseEvents_SinkHelper tmpSinkHelper = new IEllipseEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnBoxPointProcDelegate = NewSink;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -911,9 +896,7 @@ namespace CADViewLib
                     this.Init();
                 }
                 IEllipseEvents_SinkHelper tmpSinkHelper = new IEllipseEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnIterateDelegate = NewSink;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }

@@ -54,14 +54,12 @@ namespace CADViewLib {
 				// Get a sink
 				IActionsEvents_SinkHelper pSink = new IActionsEvents_SinkHelper();
 
-				// Advise our connection point about sink
-				int nCookie = 0;
+				// Advise our connection point about sink and keep its cookie
 				 // Execute and Update sinks share one connection point and one list, and each sink
 				 // gets its own cookie.
-				 m_ConnectionPoint.Advise(pSink, out nCookie);
+				 m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 
-				// Save cookie & delegate
-				pSink.m_dwCookie = nCookie;
+				// Save delegate
 				// The delegate is set after Advise. Until then, the sink leaves pHandled
 				// unchanged.
 				pSink.m_ExecuteDelegate = eventDelegate;				
@@ -145,12 +143,10 @@ namespace CADViewLib {
 				// Get a sink
 				IActionsEvents_SinkHelper pSink = new IActionsEvents_SinkHelper();
 
-				// Advise our connection point about sink
-				int nCookie = 0;
-				 m_ConnectionPoint.Advise(pSink, out nCookie);
+				// Advise our connection point about sink and keep its cookie
+				 m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 
-				// Save cookie & delegate
-				pSink.m_dwCookie = nCookie;
+				// Save delegate
 				pSink.m_UpdateDelegate = eventDelegate;				
 
 				// Save sink reference in the list

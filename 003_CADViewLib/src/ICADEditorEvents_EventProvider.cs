@@ -54,14 +54,12 @@ namespace CADViewLib {
 				// Get a sink
 				ICADEditorEvents_SinkHelper pSink = new ICADEditorEvents_SinkHelper();
 
-				// Advise our connection point about sink
-				int nCookie = 0;
+				// Advise our connection point about sink and keep its cookie
 				 // Each handler gets its own sink and cookie, so adding the same delegate twice
 				 // advises twice and needs two removals.
-				 m_ConnectionPoint.Advise(pSink, out nCookie);
+				 m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 
-				// Save cookie & delegate
-				pSink.m_dwCookie = nCookie;
+				// Save delegate
 				// The delegate is set after Advise. Until then, the sink's null check drops any
 				// event that arrives.
 				pSink.m_EditorEventDelegate = eventDelegate;				

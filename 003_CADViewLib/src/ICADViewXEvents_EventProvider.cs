@@ -42,19 +42,16 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
                 // Each handler gets its own sink and its own cookie, so adding the same handler
                 // twice advises two sinks and needs two removes. If Advise throws, the sink is
                 // never listed. When Init has just run, the connection point then stays held with
-                // an empty list and the next add reuses it.
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                // Kept on the helper so the matching remove can Unadvise this one connection.
-                sinkHelper.m_dwCookie = num;
+                // an empty list and the next add reuses it. The cookie is kept on the helper so the
+                // matching remove can Unadvise this one connection.
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnActivateDelegate = handler;
                 // Listed only after Advise succeeded, so every listed helper carries a cookie
                 // issued by the current connection point.
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -90,7 +87,7 @@ namespace CADViewLib
                             // compares target and method, so an equal but separate delegate
                             // instance matches. A null handler matches nothing, and a handler that
                             // was never added leaves everything unchanged.
-                            if ((helper.m_OnActivateDelegate != null) && (helper.m_OnActivateDelegate.Equals(handler) == true))
+                            if ((helper.m_OnActivateDelegate != null) && (helper.m_OnActivateDelegate.Equals(handler)))
                             {
                                 // Removing by index is sound only because the loop breaks right
                                 // after, so no later index is read from the shifted list.
@@ -147,12 +144,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnClickDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -178,7 +172,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnClickDelegate != null) && (helper.m_OnClickDelegate.Equals(handler) == true))
+                            if ((helper.m_OnClickDelegate != null) && (helper.m_OnClickDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -218,12 +212,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnCreateDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -249,7 +240,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnCreateDelegate != null) && (helper.m_OnCreateDelegate.Equals(handler) == true))
+                            if ((helper.m_OnCreateDelegate != null) && (helper.m_OnCreateDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -289,12 +280,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnDblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -320,7 +308,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnDblClickDelegate != null) && (helper.m_OnDblClickDelegate.Equals(handler) == true))
+                            if ((helper.m_OnDblClickDelegate != null) && (helper.m_OnDblClickDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -360,12 +348,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnDestroyDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -391,7 +376,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnDestroyDelegate != null) && (helper.m_OnDestroyDelegate.Equals(handler) == true))
+                            if ((helper.m_OnDestroyDelegate != null) && (helper.m_OnDestroyDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -431,12 +416,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnDeactivateDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -462,7 +444,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnDeactivateDelegate != null) && (helper.m_OnDeactivateDelegate.Equals(handler) == true))
+                            if ((helper.m_OnDeactivateDelegate != null) && (helper.m_OnDeactivateDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -502,12 +484,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnKeyPressDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -533,7 +512,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnKeyPressDelegate != null) && (helper.m_OnKeyPressDelegate.Equals(handler) == true))
+                            if ((helper.m_OnKeyPressDelegate != null) && (helper.m_OnKeyPressDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -573,12 +552,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnPaintDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -604,7 +580,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnPaintDelegate != null) && (helper.m_OnPaintDelegate.Equals(handler) == true))
+                            if ((helper.m_OnPaintDelegate != null) && (helper.m_OnPaintDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -644,12 +620,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseWheelDownDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -676,7 +649,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnMouseWheelDownDelegate != null) && (helper.m_OnMouseWheelDownDelegate.Equals(handler) == true))
+                            if ((helper.m_OnMouseWheelDownDelegate != null) && (helper.m_OnMouseWheelDownDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -716,12 +689,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseWheelUpDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -747,7 +717,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnMouseWheelUpDelegate != null) && (helper.m_OnMouseWheelUpDelegate.Equals(handler) == true))
+                            if ((helper.m_OnMouseWheelUpDelegate != null) && (helper.m_OnMouseWheelUpDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -787,12 +757,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnActionExecuteDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -818,7 +785,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnActionExecuteDelegate != null) && (helper.m_OnActionExecuteDelegate.Equals(handler) == true))
+                            if ((helper.m_OnActionExecuteDelegate != null) && (helper.m_OnActionExecuteDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -858,12 +825,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnProgressDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -889,7 +853,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnProgressDelegate != null) && (helper.m_OnProgressDelegate.Equals(handler) == true))
+                            if ((helper.m_OnProgressDelegate != null) && (helper.m_OnProgressDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -929,12 +893,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseDownDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -960,7 +921,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnMouseDownDelegate != null) && (helper.m_OnMouseDownDelegate.Equals(handler) == true))
+                            if ((helper.m_OnMouseDownDelegate != null) && (helper.m_OnMouseDownDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1000,12 +961,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseUpDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -1030,7 +988,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnMouseUpDelegate != null) && (helper.m_OnMouseUpDelegate.Equals(handler) == true))
+                            if ((helper.m_OnMouseUpDelegate != null) && (helper.m_OnMouseUpDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1070,12 +1028,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseMoveDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -1101,7 +1056,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnMouseMoveDelegate != null) && (helper.m_OnMouseMoveDelegate.Equals(handler) == true))
+                            if ((helper.m_OnMouseMoveDelegate != null) && (helper.m_OnMouseMoveDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1141,12 +1096,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnBeforeLoadDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -1171,7 +1123,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnBeforeLoadDelegate != null) && (helper.m_OnBeforeLoadDelegate.Equals(handler) == true))
+                            if ((helper.m_OnBeforeLoadDelegate != null) && (helper.m_OnBeforeLoadDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1211,12 +1163,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnAfterLoadDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -1241,7 +1190,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnAfterLoadDelegate != null) && (helper.m_OnAfterLoadDelegate.Equals(handler) == true))
+                            if ((helper.m_OnAfterLoadDelegate != null) && (helper.m_OnAfterLoadDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1281,12 +1230,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnScalingDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -1311,7 +1257,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnScalingDelegate != null) && (helper.m_OnScalingDelegate.Equals(handler) == true))
+                            if ((helper.m_OnScalingDelegate != null) && (helper.m_OnScalingDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1351,12 +1297,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnLayoutChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -1382,7 +1325,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnLayoutChangeDelegate != null) && (helper.m_OnLayoutChangeDelegate.Equals(handler) == true))
+                            if ((helper.m_OnLayoutChangeDelegate != null) && (helper.m_OnLayoutChangeDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1422,12 +1365,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnKeyDownDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -1453,7 +1393,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnKeyDownDelegate != null) && (helper.m_OnKeyDownDelegate.Equals(handler) == true))
+                            if ((helper.m_OnKeyDownDelegate != null) && (helper.m_OnKeyDownDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1493,12 +1433,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnIterateDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -1524,7 +1461,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnIterateDelegate != null) && (helper.m_OnIterateDelegate.Equals(handler) == true))
+                            if ((helper.m_OnIterateDelegate != null) && (helper.m_OnIterateDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1564,12 +1501,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnUpdateDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -1595,7 +1529,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnUpdateDelegate != null) && (helper.m_OnUpdateDelegate.Equals(handler) == true))
+                            if ((helper.m_OnUpdateDelegate != null) && (helper.m_OnUpdateDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1635,12 +1569,9 @@ namespace CADViewLib
                     Init();
                 }
                 ICADViewXEvents_SinkHelper sinkHelper = new ICADViewXEvents_SinkHelper();
-                int num;
-                m_ConnectionPoint.Advise(sinkHelper, out num);
-                sinkHelper.m_dwCookie = num;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
-                return;
             }
             finally
             {
@@ -1666,7 +1597,7 @@ namespace CADViewLib
                         do
                         {
                             ICADViewXEvents_SinkHelper helper = (ICADViewXEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                            if ((helper.m_OnErrorDelegate != null) && (helper.m_OnErrorDelegate.Equals(handler) == true))
+                            if ((helper.m_OnErrorDelegate != null) && (helper.m_OnErrorDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -54,14 +54,12 @@ namespace CADViewLib {
 				// Get a sink
 				IPoint3DEvents_SinkHelper pSink = new IPoint3DEvents_SinkHelper();
 
-				// Advise our connection point about sink
-				int nCookie = 0;
+				// Advise our connection point about sink and keep its cookie
 				 // Each handler gets its own sink and cookie, so a delegate added twice must be
 				 // removed twice.
-				 m_ConnectionPoint.Advise(pSink, out nCookie);
+				 m_ConnectionPoint.Advise(pSink, out pSink.m_dwCookie);
 
-				// Save cookie & delegate
-				pSink.m_dwCookie = nCookie;
+				// Save delegate
 				// The delegate is set after Advise. Until then, the sink ignores Changed calls.
 				pSink.m_ChangedDelegate = eventDelegate;				
 
