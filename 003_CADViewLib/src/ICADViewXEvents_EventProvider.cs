@@ -1647,7 +1647,7 @@ namespace CADViewLib
             // A failing HRESULT surfaces as an exception before either field is assigned, so the
             // provider stays unconnected and the add_ call fails.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            m_ConnectionPoint = (IConnectionPoint)point;
+            m_ConnectionPoint = point;
             // A fresh list goes with each new connection point, so cookies from a released
             // connection point are never passed to Unadvise on a new one.
             m_aEventSinkHelpers = new ArrayList();

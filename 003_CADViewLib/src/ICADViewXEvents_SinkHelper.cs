@@ -123,7 +123,6 @@ namespace CADViewLib {
             if ((this.m_OnKeyPressDelegate != null))
             {
                 this.m_OnKeyPressDelegate(ref Key);
-                return;
             }
         }
         
@@ -144,7 +143,6 @@ namespace CADViewLib {
             if ((this.m_OnMouseWheelDownDelegate != null))
             {
                 this.m_OnMouseWheelDownDelegate(Shift, X, Y, ref Handled);
-                return;
             }
         }
         
@@ -153,7 +151,6 @@ namespace CADViewLib {
             if ((this.m_OnMouseWheelUpDelegate != null))
             {
                 this.m_OnMouseWheelUpDelegate(Shift, X, Y, ref Handled);
-                return;
             }
         }
         
@@ -162,7 +159,6 @@ namespace CADViewLib {
             if ((this.m_OnActionExecuteDelegate != null))
             {
                 this.m_OnActionExecuteDelegate(Action, ref Handled);
-                return;
             }
         }
         
@@ -175,7 +171,6 @@ namespace CADViewLib {
             if ((this.m_OnProgressDelegate != null))
             {
                 this.m_OnProgressDelegate(Stage, Percent, RedrawNow, R, Msg);
-                return;
             }
         }
         
@@ -184,7 +179,6 @@ namespace CADViewLib {
             if ((this.m_OnMouseDownDelegate != null))
             {
                 this.m_OnMouseDownDelegate(Button, Shift, X, Y);
-                return;
             }
         }
         
@@ -193,7 +187,6 @@ namespace CADViewLib {
             if ((this.m_OnMouseUpDelegate != null))
             {
                 this.m_OnMouseUpDelegate(Button, Shift, X, Y);
-                return;
             }
         }
         
@@ -202,7 +195,6 @@ namespace CADViewLib {
             if ((this.m_OnMouseMoveDelegate != null))
             {
                 this.m_OnMouseMoveDelegate(Shift, X, Y);
-                return;
             }
         }
         
@@ -247,7 +239,6 @@ namespace CADViewLib {
             if ((this.m_OnKeyDownDelegate != null))
             {
                 this.m_OnKeyDownDelegate(ref Key, Shift);
-                return;
             }
         }
         
@@ -284,7 +275,6 @@ namespace CADViewLib {
             if ((this.m_OnErrorDelegate != null))
             {
                 this.m_OnErrorDelegate(lpError);
-                return;
             }
         }
         

@@ -30,7 +30,7 @@ namespace CADViewLib {
 			// The connection point is looked up by the event interface ID. The sink list is
 			// created only after this lookup succeeds.
 			m_ConnectionPointContainer.FindConnectionPoint(ref  IID_IPoint3DEvents, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
 
 			// Create list of our sinks
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -29,7 +29,7 @@ namespace CADViewLib {
 			// The connection point is looked up by the event interface ID. The sink list is
 			// created only after it is found.
 			m_ConnectionPointContainer.FindConnectionPoint(ref  IID_IsgToolBarEvents, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
 
 			// Create list of our sinks
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
