@@ -32,7 +32,7 @@ namespace Demo
 		private System.Windows.Forms.CheckBox checkBoxShowMarkers;
 		private System.Windows.Forms.ColorDialog colorDialog;
 		private System.Windows.Forms.Panel panelSelColor;
-		private System.Windows.Forms.Label labelInvertHiglightColor;
+		private System.Windows.Forms.Label labelHighlightColor;
 		private System.ComponentModel.Container components;
 
 
@@ -67,7 +67,7 @@ namespace Demo
 			this.panelCADViewX = new System.Windows.Forms.Panel();
 			this.axCADViewX1 = new AxCADViewLib.AxCADViewX();
 			this.panel2 = new System.Windows.Forms.Panel();
-			this.labelInvertHiglightColor = new System.Windows.Forms.Label();
+			this.labelHighlightColor = new System.Windows.Forms.Label();
 			this.panelSelColor = new System.Windows.Forms.Panel();
 			this.checkBoxShowMarkers = new System.Windows.Forms.CheckBox();
 			this.buttonPasteBlock = new System.Windows.Forms.Button();
@@ -209,7 +209,7 @@ namespace Demo
 			// 
 			// panel2
 			// 
-			this.panel2.Controls.Add(this.labelInvertHiglightColor);
+			this.panel2.Controls.Add(this.labelHighlightColor);
 			this.panel2.Controls.Add(this.panelSelColor);
 			this.panel2.Controls.Add(this.checkBoxShowMarkers);
 			this.panel2.Controls.Add(this.buttonPasteBlock);
@@ -223,13 +223,13 @@ namespace Demo
 			this.panel2.Size = new System.Drawing.Size(997, 40);
 			this.panel2.TabIndex = 11;
 			// 
-			// labelInvertHiglightColor
+			// labelHighlightColor
 			// 
-			this.labelInvertHiglightColor.Location = new System.Drawing.Point(679, 13);
-			this.labelInvertHiglightColor.Name = "labelInvertHiglightColor";
-			this.labelInvertHiglightColor.Size = new System.Drawing.Size(105, 19);
-			this.labelInvertHiglightColor.TabIndex = 7;
-			this.labelInvertHiglightColor.Text = "Higlight Color:";
+			this.labelHighlightColor.Location = new System.Drawing.Point(679, 13);
+			this.labelHighlightColor.Name = "labelHighlightColor";
+			this.labelHighlightColor.Size = new System.Drawing.Size(105, 19);
+			this.labelHighlightColor.TabIndex = 7;
+			this.labelHighlightColor.Text = "Higlight Color:";
 			// 
 			// panelSelColor
 			// 
