@@ -404,14 +404,14 @@ namespace Demo
 				if (axCADViewX1.IsVectGraphic() )
 				{
 					int i, count;
-					Converter Converter;
+					Converter converter;
 					DXFImage dxfimage = (DXFImage)axCADViewX1.CADImage;
-					Converter = dxfimage.Converter;
-					Group AsGroup = Converter.get_Sections(TxConvSection.csEntities);
-					count = Converter.get_Counts(TxConvSection.csEntities);
+					converter = dxfimage.Converter;
+					Group AsGroup = converter.get_Sections(TxConvSection.csEntities);
+					count = converter.get_Counts(TxConvSection.csEntities);
 					for (i=0; i<count; i++)
 					{
-						Entity entity = (Entity)AsGroup.get_Entities(i);
+						Entity entity = AsGroup.get_Entities(i);
 						ListViewItem item = lvAll.Items.Add(entity.EntName());
 						item.SubItems.Add(entity.CADHandle.ToString());
 						// The tag keeps the entity so a list pick can be sent to the editor
