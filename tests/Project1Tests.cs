@@ -18,7 +18,7 @@ namespace Tests
 
         public string Enabled()
         {
-            MenuItem[] items = { Form.mmiSaveAs, Form.mmiClose, Form.mmiPrint, Form.mmiZoomIn, Form.mmiRotClock, Form.mmiShowLayers, Form.mmiPtintBlackWhite };
+            MenuItem[] items = { Form.mmiSaveAs, Form.mmiClose, Form.mmiPrint, Form.mmiZoomIn, Form.mmiRotClock, Form.mmiShowLayers, Form.mmiPrintBlackWhite };
             return string.Concat(items.Select(i => i.Enabled ? "1" : "0"));
         }
     }
@@ -127,7 +127,7 @@ namespace Tests
                 Project1Window w = new Project1Window();
                 w.Open(Ui.Data("plan.dxf"));
                 before(w);
-                string pdf = Printing.ExpectPage(() => Ui.WithDialog(() => w.Menu("mmiPtintBlackWhite_Click"),
+                string pdf = Printing.ExpectPage(() => Ui.WithDialog(() => w.Menu("mmiPrintBlackWhite_Click"),
                     dlg => Ui.Find<Button>(dlg, b => new[] { "OK", "&OK", "Print", "&Print" }.Contains(b.Text)).PerformClick()));
                 page = Printing.Render(pdf);
                 w.Close();

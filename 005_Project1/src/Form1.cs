@@ -427,17 +427,17 @@ namespace Project1
 			}
 		}
 
-		internal virtual MenuItem mmiPtintBlackWhite {
+		internal virtual MenuItem mmiPrintBlackWhite {
 			[DebuggerNonUserCode()]
-			get { return _mmiPtintBlackWhite; }
+			get { return _mmiPrintBlackWhite; }
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				if (_mmiPtintBlackWhite != null)
-					_mmiPtintBlackWhite.Click -= mmiPtintBlackWhite_Click;
-				_mmiPtintBlackWhite = value;
-				if (_mmiPtintBlackWhite != null)
-					_mmiPtintBlackWhite.Click += mmiPtintBlackWhite_Click;
+				if (_mmiPrintBlackWhite != null)
+					_mmiPrintBlackWhite.Click -= mmiPrintBlackWhite_Click;
+				_mmiPrintBlackWhite = value;
+				if (_mmiPrintBlackWhite != null)
+					_mmiPrintBlackWhite.Click += mmiPrintBlackWhite_Click;
 			}
 		}
 
@@ -557,7 +557,7 @@ namespace Project1
 
 		private System.Windows.Forms.ProgressBar _progressBar;
 
-		private System.Windows.Forms.MenuItem _mmiPtintBlackWhite;
+		private System.Windows.Forms.MenuItem _mmiPrintBlackWhite;
 
 		private System.Windows.Forms.MenuItem _mmiShowToolBars;
 
@@ -591,7 +591,7 @@ namespace Project1
 			this.mmiClose = new System.Windows.Forms.MenuItem();
 			this.mmiSep0 = new System.Windows.Forms.MenuItem();
 			this.mmiPrint = new System.Windows.Forms.MenuItem();
-			this.mmiPtintBlackWhite = new System.Windows.Forms.MenuItem();
+			this.mmiPrintBlackWhite = new System.Windows.Forms.MenuItem();
 			this.mmiPrintPreview = new System.Windows.Forms.MenuItem();
 			this.mmiSep1 = new System.Windows.Forms.MenuItem();
 			this.mmiExit = new System.Windows.Forms.MenuItem();
@@ -643,7 +643,7 @@ namespace Project1
 				this.mmiClose,
 				this.mmiSep0,
 				this.mmiPrint,
-				this.mmiPtintBlackWhite,
+				this.mmiPrintBlackWhite,
 				this.mmiPrintPreview,
 				this.mmiSep1,
 				this.mmiExit
@@ -675,10 +675,10 @@ namespace Project1
 			this.mmiPrint.Index = 4;
 			this.mmiPrint.Text = "Print";
 			//
-			//mmiPtintBlackWhite
+			//mmiPrintBlackWhite
 			//
-			this.mmiPtintBlackWhite.Index = 5;
-			this.mmiPtintBlackWhite.Text = "Print Black and White";
+			this.mmiPrintBlackWhite.Index = 5;
+			this.mmiPrintBlackWhite.Text = "Print Black and White";
 			//
 			//mmiPrintPreview
 			//
@@ -892,7 +892,7 @@ namespace Project1
 				mmiRotClock.Enabled = bCADImg;
 				mmiRotCounterClock.Enabled = bCADImg;
 				mmiShowLayers.Enabled = bCADImg;
-				mmiPtintBlackWhite.Enabled = bCADImg;
+				mmiPrintBlackWhite.Enabled = bCADImg;
 
 				// The resize is run again on every activation so the control is laid out to fit
 				// after toolbars or the header have changed.
@@ -1029,7 +1029,7 @@ namespace Project1
 			CADViewX1.ScaleImage(false, 0.5, CADViewX1.Center().X, CADViewX1.Center().Y);
 		}
 		
-		private void mmiPtintBlackWhite_Click(System.Object sender, System.EventArgs e)
+		private void mmiPrintBlackWhite_Click(System.Object sender, System.EventArgs e)
 		{
 	try
 	{
