@@ -26,8 +26,7 @@ namespace Project1
 			Resize += Form1_Resize;
 			// Each instance is recorded as a weak reference under a lock on the shared static
 			// list, so the list never keeps a closed form alive.
-			ArrayList a = __ENCList;
-			lock (a)
+			lock (__ENCList)
 			{
 				__ENCList.Add(new WeakReference(this));
 			}
@@ -934,7 +933,7 @@ namespace Project1
 
 		public void mmiFit_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			((CADViewLib.IsgToolButton)tbtnFitToWindow).Click();
+			tbtnFitToWindow.Click();
 		}
 
 		public void mmiLoadConfig_Click(System.Object eventSender, System.EventArgs eventArgs)
@@ -950,14 +949,14 @@ namespace Project1
 
 		public void mmiOpen_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			((CADViewLib.IsgToolButton)tbtnOpenFile).Click();
+			tbtnOpenFile.Click();
 		}
 
 		public void mmiPrevScale_Popup(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			// Opening the popup of "Previous scale" also applies the previous scale, so one user
 			// action can trigger PrevScale through both Popup and Click.
-			mmiPrevScale_Click(RuntimeHelpers.GetObjectValue(eventSender), eventArgs);
+			mmiPrevScale_Click(eventSender, eventArgs);
 		}
 
 		public void mmiPrevScale_Click(System.Object eventSender, System.EventArgs eventArgs)
@@ -972,7 +971,7 @@ namespace Project1
 
 		public void mmiPrintPreview_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			((CADViewLib.IsgToolButton)tbtnPrintPreview).Click();
+			tbtnPrintPreview.Click();
 		}
 
 		public void mmiRotClock_Click(System.Object eventSender, System.EventArgs eventArgs)
@@ -988,7 +987,7 @@ namespace Project1
 
 		public void mmiSaveAs_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			((CADViewLib.IsgToolButton)tbtnSaveAs).Click();
+			tbtnSaveAs.Click();
 		}
 
 		public void mmiSaveConfig_Click(System.Object eventSender, System.EventArgs eventArgs)
@@ -1004,7 +1003,7 @@ namespace Project1
 
 		public void mmiShowOptions_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			((CADViewLib.IsgToolButton)tbtnOptions).Click();
+			tbtnOptions.Click();
 		}
 
 		public void mmiShowToolBars_Click(System.Object eventSender, System.EventArgs eventArgs)
@@ -1079,7 +1078,7 @@ namespace Project1
 	switch (CADViewX1.CADImage.CADClassID)
 	{
 		case CADViewLib.TxCADClassID.ccidDXF:
-			CADImg = (CADViewLib.CADImage)(object)new CADViewLib.DXFImageClass();
+			CADImg = (CADViewLib.CADImage)new CADViewLib.DXFImageClass();
 			break;
 	}
 	
@@ -1112,13 +1111,13 @@ namespace Project1
 				// H, so Bottom = 0 + 800 * 200 / 400 = 400 and Right stays 800. A drawing with neither
 				// width nor height keeps the whole margin box.
 				if (W > H)
-					r.Bottom = (int)Math.Round((double)(float)(r.Top + (r.Right - r.Left) * H / W));
+					r.Bottom = (int)Math.Round(r.Top + (r.Right - r.Left) * H / W);
 				else if (H != 0)
 				{
 					// In the taller case, Bottom stays at the margin height and Right is scaled.
 					// With margins of 800 x 1000 and a drawing 200 wide by 400 high, Right = 0 +
 					// 1000 * 200 / 400 = 500.
-					r.Right = (int)Math.Round((double)(float)(r.Left + (r.Bottom - r.Top) * W / H));
+					r.Right = (int)Math.Round(r.Left + (r.Bottom - r.Top) * W / H);
 				}
 				// set a "NullWidth" for the printer image
 				CADImg.NullWidth = (int)Math.Round(ev.Graphics.DpiX / 25.4 * 0.3);
@@ -1170,7 +1169,7 @@ namespace Project1
 		
 		private void CADViewX1_OnProgress(System.Object sender, AxCADViewLib.ICADViewXEvents_OnProgressEvent e)
 		{
-			progressBar.Value = (int) e.percentDone;
+			progressBar.Value = e.percentDone;
 		}
 		private void CADViewX1_OnMouseMove(System.Object sender, AxCADViewLib.ICADViewXEvents_OnMouseMoveEvent e)
 		{
@@ -1243,7 +1242,7 @@ namespace Project1
 
 					// The refresh runs only after a successful non-empty load. An empty result
 					// leaves the menu states as OnBeforeLoad set them.
-					Form1_Activated(RuntimeHelpers.GetObjectValue(sender), new System.EventArgs()); // refresh
+					Form1_Activated(sender, new System.EventArgs()); // refresh
 				}
 			}
 			finally
