@@ -15,6 +15,12 @@ namespace Tests
     /// <summary>Runs a test's UI on a thread of its own and answers the modal dialogs it opens.</summary>
     static class Ui
     {
+        /// <summary>Mono's file dialogs start in the desktop folder and refuse a typed path while that folder is missing.</summary>
+        static Ui()
+        {
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+        }
+
         public static string Data(string name)
         {
             return System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", name);
